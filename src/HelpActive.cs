@@ -1,0 +1,6 @@
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
+
+public class HelpActive : MonoBehaviour {
+}
