@@ -21,7 +21,7 @@ public static class BagEntityReflection {
     byte[] descriptorData = global::System.Convert.FromBase64String(
         string.Concat(
           "ChBiYWdfZW50aXR5LnByb3RvIiYKCUJhZ0VudGl0eRIMCgR0eXBlGAEgASgF",
-          "EgsNE014bGvTYQPhDODoHfwdi17wBnVterhlIkjtv0TcmATpZkNrPxKitLEy",
+          "EgsKA251bRgCIAEoBUIdChtjb20uYmVuamllLmhvc3BpdGFsLnZvLmRhdGFi",
           "BnByb3RvMw=="));
     // The property names Type and Num must match the fields in the embedded descriptor, in the
     // same order.

@@ -171,7 +171,7 @@ public class RoomEle
             Cell cell = getCell == null ? Tool.GetCell(i) : getCell.Invoke(i);
             // pIndex values above 15 are folded down to fit 4 bits. pdir records that the fold
             // happened.
-            uint pIndex = cell.pIndex > 15 ? cell.pIndex - 15 : cell.pIndex;
+            uint pIndex = (uint)(cell.pIndex > 15 ? cell.pIndex - 15 : cell.pIndex);
 
             int pdir = cell.pIndex > 15 ? 1 : 0;
             // Bit layout: row from bit 22, column in bits 13-21, pIndex in bits 9-12, gIndex from

@@ -766,7 +766,7 @@ public class DorberioDataManager
 
     public string GetWritablePath(string fileName)
     {
-        string path = "";
+        string path = string.Format("{0}/{1}", Application.persistentDataPath, fileName);
         return path;
     }
 

@@ -35,6 +35,8 @@ public static class Draw
         Study = 7,
         Toilet = 8,
         Lounge = 9,
+        // Tints of hidden rooms, by the staff they need (ProcessOperationData.ShowRoom).
+        none = white, needNurse = Nurse, needDoctor = Doctor, needRead = Study, needWc = Toilet, needRest = Lounge,
         environment=255
     }
 

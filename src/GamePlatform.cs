@@ -2,6 +2,7 @@ using System;
 
 using DG.Tweening;
 using UnityEngine;
+using JsonUtility = SdkJson.JsonUtility;
 using UnityEngine.UI;
 
 /// <summary>

@@ -23,7 +23,7 @@ public class InitializeApplicationSectionManager : MonoBehaviour {
         Debug.Log("InitializeApplicationSectionManager:" + ProjectSettings.Path.streamingAssetsPath);
 
         Debug.Log("[ >>  START APPLICATION << ]");
-        int mac = VersionInfo.MAC;
+        string mac = VersionInfo.MAC;
 
         ThreadPool.QueueUserWorkItem(
             delegate (object state) //线程池中线程所调用的方法，参数类型为Object

@@ -27,7 +27,7 @@ public class InitializeRequestHotfixVersionInfoUrl : InitializeSectionBase {
         if (tcp == null) {
             tcp = new SocketTcp();
         }
-        tcp.Connect(128, "203.0.113.10", 2234);
+        tcp.Connect(128, VersionInfo.SERVER_HOST, VersionInfo.SERVER_PORT);
     }
 
     public override void OnComplete(ISection pre) {

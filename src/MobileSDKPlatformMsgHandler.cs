@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using JsonUtility = SdkJson.JsonUtility;
 
 /// <summary>
 /// Receives native messages through UnityPlayer.SendMessage by method name, so the k* method names

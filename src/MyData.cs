@@ -146,7 +146,7 @@ public class RealtimeData
 		// The single store socket is reused. Its previous connection is closed before every new
 		// connect.
 		_storeClient.Close();
-		_storeClient.Connect(sort, "203.0.113.10", 2234);
+		_storeClient.Connect(sort, VersionInfo.SERVER_HOST, VersionInfo.SERVER_PORT);
 		return _storeClient;
 	}
 

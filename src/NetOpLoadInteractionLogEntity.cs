@@ -94,7 +94,7 @@ public class NetOpLoadInteractionLogEntity : NetOperationBase
 		    {
 		        this.mRequest.Header = this.ProductRequestHeader();
                 this.mRequest.Header.OpId = this.OpId;
-		        this.mRequest.Header.GpId = Core.VersionInfo.GpId;
+		        this.mRequest.Header.GpId = VersionInfo.GpId;
 		    }
 		}
 

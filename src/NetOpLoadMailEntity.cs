@@ -92,7 +92,7 @@ public class NetOpLoadMailEntity : NetOperationBase
 		    {
 		        this.mRequest.Header = this.ProductRequestHeader();
                 this.mRequest.Header.OpId = this.OpId;
-		        this.mRequest.Header.GpId = Core.VersionInfo.GpId;
+		        this.mRequest.Header.GpId = VersionInfo.GpId;
 		    }
 		}
 

@@ -91,7 +91,7 @@ public class NetOpLoadSocietyEntity : NetOperationBase
 		    {
 		        this.mRequest.Header = this.ProductRequestHeader();
                 this.mRequest.Header.OpId = this.OpId;
-		        this.mRequest.Header.GpId = Core.VersionInfo.GpId;
+		        this.mRequest.Header.GpId = VersionInfo.GpId;
 		    }
 		}
 

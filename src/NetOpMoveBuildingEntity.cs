@@ -93,7 +93,7 @@ public class NetOpMoveBuildingEntity : NetOperationBase
 		    {
 		        this.mRequest.Header = this.ProductRequestHeader();
                 this.mRequest.Header.OpId = this.OpId;
-		        this.mRequest.Header.GpId = Core.VersionInfo.GpId;
+		        this.mRequest.Header.GpId = VersionInfo.GpId;
 		    }
 		}
 

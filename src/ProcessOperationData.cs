@@ -573,7 +573,7 @@ public class ProcessOperationData
         else
         {
             // This fills CheckSize.r__ and c__, which place the badge below, so it must run first.
-            CheckSize.CheckSizeMeet(room.plot);
+            CheckSize.CheckSizeMeet(room.plot, null, 6);
             if (roomSprite.ContainsKey(room.key) && roomSprite[room.key])
             {
                 roomSprite[room.key].gameObject.SetActive(true);

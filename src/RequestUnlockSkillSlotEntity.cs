@@ -11,7 +11,7 @@ public sealed class RequestUnlockSkillSlotEntity : pb::IMessage<RequestUnlockSki
   private static readonly pb::MessageParser<RequestUnlockSkillSlotEntity> _parser = new pb::MessageParser<RequestUnlockSkillSlotEntity>(() => new RequestUnlockSkillSlotEntity());
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  pb::MessageDescriptor pb::IMessage.Descriptor {
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
   }
   

@@ -40,7 +40,7 @@ public sealed class RequestUnlockWallEntity : pb::IMessage<RequestUnlockWallEnti
   private static readonly pb::MessageParser<RequestUnlockWallEntity> _parser = new pb::MessageParser<RequestUnlockWallEntity>(() => new RequestUnlockWallEntity());
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  pb::MessageDescriptor pb::IMessage.Descriptor {
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
   }
   

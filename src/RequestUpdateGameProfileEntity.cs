@@ -44,7 +44,7 @@ public sealed class RequestUpdateGameProfileEntity : pb::IMessage<RequestUpdateG
   private static readonly pb::MessageParser<RequestUpdateGameProfileEntity> _parser = new pb::MessageParser<RequestUpdateGameProfileEntity>(() => new RequestUpdateGameProfileEntity());
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  pb::MessageDescriptor pb::IMessage.Descriptor {
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
   }
   

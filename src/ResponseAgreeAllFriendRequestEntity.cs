@@ -127,6 +127,115 @@ public sealed partial class ResponseAgreeAllFriendRequestEntity : pb::IMessage<R
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override bool Equals(object other) {
+    return Equals(other as ResponseAgreeAllFriendRequestEntity);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public bool Equals(ResponseAgreeAllFriendRequestEntity other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (!object.Equals(Footer, other.Footer)) return false;
+    if(!agreeGpIds_.Equals(other.agreeGpIds_)) return false;
+    if (!object.Equals(CommonHandleInfo, other.CommonHandleInfo)) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (footer_ != null) hash ^= Footer.GetHashCode();
+    hash ^= agreeGpIds_.GetHashCode();
+    if (commonHandleInfo_ != null) hash ^= CommonHandleInfo.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (footer_ != null) {
+      output.WriteRawTag(10);
+      output.WriteMessage(Footer);
+    }
+    agreeGpIds_.WriteTo(output, _repeated_agreeGpIds_codec);
+    if (commonHandleInfo_ != null) {
+      output.WriteRawTag(26);
+      output.WriteMessage(CommonHandleInfo);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public int CalculateSize() {
+    int size = 0;
+    if (footer_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Footer);
+    }
+    size += agreeGpIds_.CalculateSize(_repeated_agreeGpIds_codec);
+    if (commonHandleInfo_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(CommonHandleInfo);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void MergeFrom(ResponseAgreeAllFriendRequestEntity other) {
+    if (other == null) {
+      return;
+    }
+    if (other.footer_ != null) {
+      if (footer_ == null) {
+        Footer = new global::ResponseCommonFooterEntity();
+      }
+      Footer.MergeFrom(other.Footer);
+    }
+    agreeGpIds_.Add(other.agreeGpIds_);
+    if (other.commonHandleInfo_ != null) {
+      if (commonHandleInfo_ == null) {
+        CommonHandleInfo = new global::ResponseCommonHandleEntity();
+      }
+      CommonHandleInfo.MergeFrom(other.CommonHandleInfo);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          if (footer_ == null) {
+            Footer = new global::ResponseCommonFooterEntity();
+          }
+          input.ReadMessage(footer_);
+          break;
+        }
+        case 18: {
+          agreeGpIds_.AddEntriesFrom(input, _repeated_agreeGpIds_codec);
+          break;
+        }
+        case 26: {
+          if (commonHandleInfo_ == null) {
+            CommonHandleInfo = new global::ResponseCommonHandleEntity();
+          }
+          input.ReadMessage(commonHandleInfo_);
+          break;
+        }
+      }
+    }
+  }
+
 }
 #endregion
 #pragma warning restore 1591, 0612, 3021

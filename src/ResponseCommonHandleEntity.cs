@@ -52,6 +52,7 @@ public static class ResponseCommonHandleEntityReflection {
 }
 #region Messages
 public sealed partial class ResponseCommonHandleEntity : pb::IMessage<ResponseCommonHandleEntity> {
+  private static readonly pb::MessageParser<ResponseCommonHandleEntity> _parser = new pb::MessageParser<ResponseCommonHandleEntity>(() => new ResponseCommonHandleEntity());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pb::MessageParser<ResponseCommonHandleEntity> Parser { get { return _parser; } }
 
@@ -73,6 +74,8 @@ public sealed partial class ResponseCommonHandleEntity : pb::IMessage<ResponseCo
   public ResponseCommonHandleEntity() {
     OnConstruction();
   }
+
+  partial void OnConstruction();
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public ResponseCommonHandleEntity(ResponseCommonHandleEntity other) : this() {

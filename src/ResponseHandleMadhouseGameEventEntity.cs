@@ -41,7 +41,7 @@ public static class ResponseHandleMadhouseGameEventEntityReflection {
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
         new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::BagEntityReflection.Descriptor, },
         new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-          new pbr::GeneratedClrTypeInfo(typeof(global::ResponseHandleMadhouseGameEventEntity), global::ResponseHandleMadhouseGameEventEntity.Parser, new[]{ "Footer", "EventType", "PointInfo", "NextRefreshPointTime", "DropInfo", "NextRefreshRewardTime", "TotalPoint", "RemainReviveCount", "RemoveLoc", "AddRewardInfo", "RemoveRewardInfo", "MonsterInfo", "AddDropInfo" }, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, }, null)
+          new pbr::GeneratedClrTypeInfo(typeof(global::ResponseHandleMadhouseGameEventEntity), global::ResponseHandleMadhouseGameEventEntity.Parser, new[]{ "Footer", "EventType", "PointInfo", "NextRefreshPointTime", "DropInfo", "NextRefreshRewardTime", "TotalPoint", "RemainReviveCount", "RemoveLoc", "AddRewardInfo", "RemoveRewardInfo", "MonsterInfo", "AddDropInfo" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, })
         }));
   }
   #endregion

@@ -24,15 +24,15 @@ public static class ResponseLoadPrivateChatHistoryEntityReflection {
   static ResponseLoadPrivateChatHistoryEntityReflection() {
     byte[] descriptorData = global::System.Convert.FromBase64String(
         string.Concat(
-          "Cihyc3BvbnNlX2xvYWRfcHJpdmF0ZV9jaGF0X2hpc3RvcnlfZW50aXR5LnBy",
-          "b3RvGiNyZXNwb25zZV9jb21tb25fZm9vdGVyX2VudGl0eS5wcm90bxoXY2hh",
-          "dF9saXN0X2VudGl0eS5wcm90byLdAQofUmVzcG9uc2VMb2FkUHJpdmF0ZUNo",
-          "YXRIaXN0b3J5RW50aXR5EisKBmZvb3RlchgBIAEoCzIbLlJlc3BvbnNlQ29t",
-          "bW9uRm9vdGVyRW50aXR5EkoKCGNoYXRJbmZvGAIgAygLMjguUmVzcG9uc2VM",
-          "b2FkUHJpdmF0ZUNoYXRIaXN0b3J5RW50aXR5LkNoYXRJbmZvRW50cnkaQgoN",
-          "Q2hhdEluZm9FbnRyeRILCgNrZXkYASABKAkSHgoFdmFsdWUYAiABKAsyDy5D",
-          "aGF0TGlzdEVudGl0eToCOAFCHQobY29tLmJlbmppZS5ob3NwaXRhbC52by5k",
-          "YXRhYgZwcm90bzM="));
+          "Ci9yZXNwb25zZV9sb2FkX3ByaXZhdGVfY2hhdF9oaXN0b3J5X2VudGl0eS5w",
+          "cm90bxojcmVzcG9uc2VfY29tbW9uX2Zvb3Rlcl9lbnRpdHkucHJvdG8aFmNo",
+          "YXRfbGlzdF9lbnRpdHkucHJvdG8i3AEKJFJlc3BvbnNlTG9hZFByaXZhdGVD",
+          "aGF0SGlzdG9yeUVudGl0eRIrCgZmb290ZXIYASABKAsyGy5SZXNwb25zZUNv",
+          "bW1vbkZvb3RlckVudGl0eRJFCghjaGF0SW5mbxgCIAMoCzIzLlJlc3BvbnNl",
+          "TG9hZFByaXZhdGVDaGF0SGlzdG9yeUVudGl0eS5DaGF0SW5mb0VudHJ5GkAK",
+          "DUNoYXRJbmZvRW50cnkSCwoDa2V5GAEgASgJEh4KBXZhbHVlGAIgASgLMg8u",
+          "Q2hhdExpc3RFbnRpdHk6AjgBQh0KG2NvbS5iZW5qaWUuaG9zcGl0YWwudm8u",
+          "ZGF0YWIGcHJvdG8z"));
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
         new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::ChatListEntityReflection.Descriptor, },
         new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {

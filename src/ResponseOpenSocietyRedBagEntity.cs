@@ -57,6 +57,7 @@ public static partial class ResponseOpenSocietyRedBagEntityReflection {
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 public sealed partial class ResponseOpenSocietyRedBagEntity : pb::IMessage<ResponseOpenSocietyRedBagEntity>
 {
+  private static readonly pb::MessageParser<ResponseOpenSocietyRedBagEntity> _parser = new pb::MessageParser<ResponseOpenSocietyRedBagEntity>(() => new ResponseOpenSocietyRedBagEntity());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pb::MessageParser<ResponseOpenSocietyRedBagEntity> Parser { get { return _parser; } }
 
@@ -75,6 +76,8 @@ public sealed partial class ResponseOpenSocietyRedBagEntity : pb::IMessage<Respo
     // Copies also pass through here, because the copy constructor chains to this().
     OnConstruction();
   }
+
+  partial void OnConstruction();
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public ResponseOpenSocietyRedBagEntity(ResponseOpenSocietyRedBagEntity other) : this() {

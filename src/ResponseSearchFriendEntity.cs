@@ -177,15 +177,4 @@ public sealed class ResponseSearchFriendEntity : pb::IMessage<ResponseSearchFrie
 
 }
 
-public static partial class ResponseSearchFriendEntityReflection {
-
-  #region Descriptor
-  /// <summary>File descriptor for response_search_friend_entity.proto</summary>
-  public static pbr::FileDescriptor Descriptor {
-    get { return descriptor; }
-  }
-  private static pbr::FileDescriptor descriptor;
-
-  #endregion
-}
 #endregion Designer generated code

@@ -10,6 +10,43 @@ public sealed partial class ResponseSearchSocietyEntity : pb::IMessage<ResponseS
     , pb::IDeepCloneable<ResponseSearchSocietyEntity> {
 
   /// <summary>
+  /// The parser's factory builds an empty message that MergeFrom(CodedInputStream) then fills field
+  /// by field.
+  /// </summary>
+  private static readonly pb::MessageParser<ResponseSearchSocietyEntity> _parser = new pb::MessageParser<ResponseSearchSocietyEntity>(() => new ResponseSearchSocietyEntity());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pb::MessageParser<ResponseSearchSocietyEntity> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::ResponseSearchSocietyEntityReflection.Descriptor.MessageTypes[0]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ResponseSearchSocietyEntity() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ResponseSearchSocietyEntity(ResponseSearchSocietyEntity other) : this() {
+    // Footer is deep-cloned, so changing the copy's footer never reaches the source message.
+    Footer = other.footer_ != null ? other.Footer.Clone() : null;
+    // Cloning the list also clones each entry, so the copy owns its own SocietyExtendEntity
+    // objects.
+    societyInfo_ = other.societyInfo_.Clone();
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ResponseSearchSocietyEntity Clone() {
+    return new ResponseSearchSocietyEntity(this);
+  }
+
+  /// <summary>
   /// Null means no footer. WriteTo then omits field 1 and CalculateSize adds nothing for it.
   /// </summary>
   private ResponseCommonFooterEntity footer_;
@@ -28,6 +65,12 @@ public sealed partial class ResponseSearchSocietyEntity : pb::IMessage<ResponseS
 
   /// <summary>Field number for the "societyInfo" field.</summary>
   public const int SocietyInfoFieldNumber = 2;
+  /// <summary>
+  /// Tag 18 is field 2 with wire type 2 (2 &lt;&lt; 3 | 2), so every entry of SocietyInfo is
+  /// written and read as a length-delimited message.
+  /// </summary>
+  private static readonly pb::FieldCodec<global::SocietyExtendEntity> _repeated_societyInfo_codec
+      = pb::FieldCodec.ForMessage(18, global::SocietyExtendEntity.Parser);
   /// <summary>
   /// The list is never replaced, only edited in place, so a held reference stays valid after
   /// merges.

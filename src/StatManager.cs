@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using JsonUtility = SdkJson.JsonUtility;
 
 using Google.Protobuf.Collections;
 

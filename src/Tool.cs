@@ -550,7 +550,7 @@ public class Tool
     /// Moves up to |cut| steps and keeps only steps that func accepts; it stops at the first
     /// rejected cell, so r and c end at the last valid one.
     /// </summary>
-    public static void GetLinePoint(ref int r, ref int c, int cut, bool fromR, Func<int, bool> func)
+    public static void GetLinePoint(ref int r, ref int c, int cut, bool fromR, Func<int, bool> func = null)
     {
         int particalr = r;
         int particalc = c;
@@ -1405,7 +1405,7 @@ public class Tool
         return IsInViewLimit(worldPos, 0.0f);
     }
 
-    public static bool IsInViewLimit(Vector3 worldPos, float limit)
+    public static bool IsInViewLimit(Vector3 worldPos, float limit = 0.0f)
     {
         Vector2 viewPos = RealtimeData.Camera.WorldToViewportPoint(worldPos);
         // limit trims the edges of the viewport on all sides; 0.1 means only the middle 80% counts

@@ -12,8 +12,9 @@ public class VersionInfo
     public const string CHANNEL = "galrotra";
     public static string ChatChannelId = "";
     public static string GpId = "";
-    public const string SERVER_HOST = "203.0.113.10";
-    public const int SERVER_PORT = 2234;
+    // The game server's address; env HOSPITAL_SERVER_HOST / HOSPITAL_SERVER_PORT override it.
+    public static string SERVER_HOST { get { return Environment.GetEnvironmentVariable("HOSPITAL_SERVER_HOST") ?? "203.0.113.10"; } }
+    public static int SERVER_PORT { get { return int.Parse(Environment.GetEnvironmentVariable("HOSPITAL_SERVER_PORT") ?? "2234"); } }
     public static string SocietyId = "";
     
     public const int VERSION_CODE = 312;

@@ -10,10 +10,12 @@ public class VersionVerify
     public Info server = new Info();
     public Dictionary<Patch, List<Hository.Package>> note = new Dictionary<Patch, List<Hository.Package>>
     {
+        { Patch.Base, new List<Hository.Package>() },
         { Patch.SCRIPT, new List<Hository.Package>() }
     };
     public Dictionary<Patch, List<string>> _note = new Dictionary<Patch, List<string>>
     {
+        { Patch.Base, new List<string>() },
         { Patch.SCRIPT, new List<string>() }
     };
     public List<DownloadInfo> downloads = new List<DownloadInfo>();

@@ -5,40 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-public static partial class ResponseCancelChallengeEntityReflection {
-    #region Schema metadata
-
-    /// <summary>
-    /// Set once by the static constructor below and never reassigned.
-    /// </summary>
-    private static pbr::FileDescriptor descriptor;
-
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-  /// <summary>
-  /// Runs the first time any member of this class is used, so Descriptor is ready before it is
-  /// read.
-  /// </summary>
-  static ResponseCancelChallengeEntityReflection() {
-    byte[] descriptorData = global::System.Convert.FromBase64String(
-        string.Concat("CiZyZXNwb25zZV9jYW5jZWxfY2hhbGxlbmdlX2VudGl0eS5wcm90bxoVcGF0aWVudF9l",
-            "bnRpdHkucHJvdG8aI3Jlc3BvbnNlX2NvbW1vbl9mb290ZXJfZW50aXR5LnByb3RvGiNyZXNwb25zZV9j",
-            "b21tb25faGFuZGxlX2VudGl0eS5wcm90bxoTd29ya2VyX2VudGl0eS5wcm90byKnAgocUmVzcG9uc2VD",
-            "YW5jZWxDaGFsbGVuZ2VFbnRpdHkSKwoGZm9vdGVyGAEgASgLMhsuUmVzcG9uc2VDb21tb25Gb290ZXJF",
-            "bnRpdHkSIQoLcGF0aWVudEluZm8YAiADKAsyDC5QYXRpZW50RW50aXR5EjUKEGNvbW1vbkhhbmRsZUlu",
-            "Zm8YAyABKAsyGy5SZXNwb25zZUNvbW1vbkhhbmRsZUVudGl0eRIfCgp3b3JrZXJJbmZvGAQgAygLMgsu",
-            "V29ya2VyRW50aXR5Qh0KG2NvbS5iZW5qaWUuaG9zcGl0YWwudm8uZGF0YWIGcHJvdG8z"));
-    // Reading each dependency's Descriptor here runs that class's static setup first, because the
-    // schema refers to types from those files. The property-name list follows field numbers 1 to 4
-    // and maps each field to its C# property.
-    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-        new pbr::FileDescriptor[] { PatientEntityReflection.Descriptor, ResponseCommonFooterEntityReflection.Descriptor, ResponseCommonHandleEntityReflection.Descriptor, WorkerEntityReflection.Descriptor, }, new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::ResponseCancelChallengeEntity), global::ResponseCancelChallengeEntity.Parser, new[]{ "Footer", "PatientInfo", "CommonHandleInfo", "WorkerInfo" }, null, null, null)
-        }));
-  }
-  #endregion
-}
 #region Messages
 public sealed partial class ResponseCancelChallengeEntity : pb::IMessage<ResponseCancelChallengeEntity> {
   /// <summary>

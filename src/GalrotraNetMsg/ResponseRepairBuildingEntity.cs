@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace GalrotraNetMsg {
 
   /// <summary>
   /// 修理建筑回执
@@ -21,7 +20,7 @@ namespace GalrotraNetMsg {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // This message is the first type in its file's descriptor, hence index 0.
-      get { return global::GalrotraNetMsg.ResponseRepairBuildingEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::ResponseRepairBuildingEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -53,9 +52,9 @@ namespace GalrotraNetMsg {
 
     /// <summary>Field number for the "footer" field.</summary>
     public const int FooterFieldNumber = 1;
-    private global::GalrotraNetMsg.ResponseCommonFooterEntity footer_;
+    private global::ResponseCommonFooterEntity footer_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::GalrotraNetMsg.ResponseCommonFooterEntity Footer {
+    public global::ResponseCommonFooterEntity Footer {
       get { return footer_; }
       set {
         footer_ = value;
@@ -95,12 +94,12 @@ namespace GalrotraNetMsg {
 
     /// <summary>Field number for the "commonHandleInfo" field.</summary>
     public const int CommonHandleInfoFieldNumber = 4;
-    private global::GalrotraNetMsg.ResponseCommonHandleEntity commonHandleInfo_;
+    private global::ResponseCommonHandleEntity commonHandleInfo_;
     /// <summary>
     ///公共处理返回实体
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::GalrotraNetMsg.ResponseCommonHandleEntity CommonHandleInfo {
+    public global::ResponseCommonHandleEntity CommonHandleInfo {
       get { return commonHandleInfo_; }
       set {
         commonHandleInfo_ = value;
@@ -193,7 +192,7 @@ namespace GalrotraNetMsg {
       }
       if (other.footer_ != null) {
         if (footer_ == null) {
-          footer_ = new global::GalrotraNetMsg.ResponseCommonFooterEntity();
+          footer_ = new global::ResponseCommonFooterEntity();
         }
         // The nested message is merged field by field into the existing one rather than replaced.
         Footer.MergeFrom(other.Footer);
@@ -208,7 +207,7 @@ namespace GalrotraNetMsg {
       }
       if (other.commonHandleInfo_ != null) {
         if (commonHandleInfo_ == null) {
-          commonHandleInfo_ = new global::GalrotraNetMsg.ResponseCommonHandleEntity();
+          commonHandleInfo_ = new global::ResponseCommonHandleEntity();
         }
         CommonHandleInfo.MergeFrom(other.CommonHandleInfo);
       }
@@ -226,7 +225,7 @@ namespace GalrotraNetMsg {
             break;
           case 10: {
             if (footer_ == null) {
-              footer_ = new global::GalrotraNetMsg.ResponseCommonFooterEntity();
+              footer_ = new global::ResponseCommonFooterEntity();
             }
             // If field 1 occurs again, it merges into the message already read rather than
             // replacing it.
@@ -244,7 +243,7 @@ namespace GalrotraNetMsg {
           }
           case 34: {
             if (commonHandleInfo_ == null) {
-              commonHandleInfo_ = new global::GalrotraNetMsg.ResponseCommonHandleEntity();
+              commonHandleInfo_ = new global::ResponseCommonHandleEntity();
             }
             input.ReadMessage(commonHandleInfo_);
             break;
@@ -255,6 +254,5 @@ namespace GalrotraNetMsg {
 
   }
 
-}
 
 #endregion Designer generated code

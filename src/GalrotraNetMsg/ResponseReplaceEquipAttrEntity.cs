@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace GalrotraNetMsg {
 
   /// <summary>Holder for reflection information generated from response_replace_equip_attr_entity.proto</summary>
   public static partial class ResponseReplaceEquipAttrEntityReflection {
@@ -35,9 +34,9 @@ namespace GalrotraNetMsg {
       // used by the fields, or those types fail to resolve. The property names map to fields in
       // declaration order: Footer, UpdateWorker and UpdateEquip for fields 1 to 3.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::GalrotraNetMsg.ResponseCommonFooterEntityReflection.Descriptor, global::GalrotraNetMsg.WorkerEntityReflection.Descriptor, global::GalrotraNetMsg.EquipEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::WorkerEntityReflection.Descriptor, global::EquipEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::GalrotraNetMsg.ResponseReplaceEquipAttrEntity), global::GalrotraNetMsg.ResponseReplaceEquipAttrEntity.Parser, new[]{ "Footer", "UpdateWorker", "UpdateEquip" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::ResponseReplaceEquipAttrEntity), global::ResponseReplaceEquipAttrEntity.Parser, new[]{ "Footer", "UpdateWorker", "UpdateEquip" }, null, null, null)
           }));
     }
     #endregion
@@ -51,7 +50,7 @@ namespace GalrotraNetMsg {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::GalrotraNetMsg.ResponseReplaceEquipAttrEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::ResponseReplaceEquipAttrEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -82,9 +81,9 @@ namespace GalrotraNetMsg {
 
     /// <summary>Field number for the "footer" field.</summary>
     public const int FooterFieldNumber = 1;
-    private global::GalrotraNetMsg.ResponseCommonFooterEntity footer_;
+    private global::ResponseCommonFooterEntity footer_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::GalrotraNetMsg.ResponseCommonFooterEntity Footer {
+    public global::ResponseCommonFooterEntity Footer {
       get { return footer_; }
       set {
         footer_ = value;
@@ -96,9 +95,9 @@ namespace GalrotraNetMsg {
     /// <summary>
     /// Null means absent: nothing is written, and the receiver reads null.
     /// </summary>
-    private global::GalrotraNetMsg.WorkerEntity updateWorker_;
+    private global::WorkerEntity updateWorker_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::GalrotraNetMsg.WorkerEntity UpdateWorker {
+    public global::WorkerEntity UpdateWorker {
       get { return updateWorker_; }
       set {
         updateWorker_ = value;
@@ -107,9 +106,9 @@ namespace GalrotraNetMsg {
 
     /// <summary>Field number for the "updateEquip" field.</summary>
     public const int UpdateEquipFieldNumber = 3;
-    private global::GalrotraNetMsg.EquipEntity updateEquip_;
+    private global::EquipEntity updateEquip_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::GalrotraNetMsg.EquipEntity UpdateEquip {
+    public global::EquipEntity UpdateEquip {
       get { return updateEquip_; }
       set {
         updateEquip_ = value;
@@ -197,7 +196,7 @@ namespace GalrotraNetMsg {
       }
       if (other.footer_ != null) {
         if (footer_ == null) {
-          footer_ = new global::GalrotraNetMsg.ResponseCommonFooterEntity();
+          footer_ = new global::ResponseCommonFooterEntity();
         }
         // The nested messages combine field by field, so fields unset in the source keep this
         // message's values.
@@ -205,13 +204,13 @@ namespace GalrotraNetMsg {
       }
       if (other.updateWorker_ != null) {
         if (updateWorker_ == null) {
-          updateWorker_ = new global::GalrotraNetMsg.WorkerEntity();
+          updateWorker_ = new global::WorkerEntity();
         }
         UpdateWorker.MergeFrom(other.UpdateWorker);
       }
       if (other.updateEquip_ != null) {
         if (updateEquip_ == null) {
-          updateEquip_ = new global::GalrotraNetMsg.EquipEntity();
+          updateEquip_ = new global::EquipEntity();
         }
         UpdateEquip.MergeFrom(other.UpdateEquip);
       }
@@ -228,14 +227,14 @@ namespace GalrotraNetMsg {
             break;
           case 10: {
             if (footer_ == null) {
-              footer_ = new global::GalrotraNetMsg.ResponseCommonFooterEntity();
+              footer_ = new global::ResponseCommonFooterEntity();
             }
             input.ReadMessage(footer_);
             break;
           }
           case 18: {
             if (updateWorker_ == null) {
-              updateWorker_ = new global::GalrotraNetMsg.WorkerEntity();
+              updateWorker_ = new global::WorkerEntity();
             }
             // Repeated occurrences of a nested field merge into the same instance instead of
             // replacing it.
@@ -244,7 +243,7 @@ namespace GalrotraNetMsg {
           }
           case 26: {
             if (updateEquip_ == null) {
-              updateEquip_ = new global::GalrotraNetMsg.EquipEntity();
+              updateEquip_ = new global::EquipEntity();
             }
             input.ReadMessage(updateEquip_);
             break;
@@ -257,6 +256,5 @@ namespace GalrotraNetMsg {
 
   #endregion
 
-}
 
 #endregion Designer generated code

@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace GalrotraNetMsg {
 
   /// <summary>Holder for reflection information generated from response_resolve_equip_entity.proto</summary>
   public static partial class ResponseResolveEquipEntityReflection {
@@ -31,9 +30,9 @@ namespace GalrotraNetMsg {
       // used by the fields. The property names follow field order: Footer, CommonHandleInfo and
       // DeleteEquipIds for fields 1 to 3.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::GalrotraNetMsg.ResponseCommonFooterEntityReflection.Descriptor, global::GalrotraNetMsg.ResponseCommonHandleEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::ResponseCommonHandleEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::GalrotraNetMsg.ResponseResolveEquipEntity), global::GalrotraNetMsg.ResponseResolveEquipEntity.Parser, new[]{ "Footer", "CommonHandleInfo", "DeleteEquipIds" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::ResponseResolveEquipEntity), global::ResponseResolveEquipEntity.Parser, new[]{ "Footer", "CommonHandleInfo", "DeleteEquipIds" }, null, null, null)
           }));
     }
     #endregion
@@ -47,7 +46,7 @@ namespace GalrotraNetMsg {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::GalrotraNetMsg.ResponseResolveEquipEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::ResponseResolveEquipEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -77,9 +76,9 @@ namespace GalrotraNetMsg {
 
     /// <summary>Field number for the "footer" field.</summary>
     public const int FooterFieldNumber = 1;
-    private global::GalrotraNetMsg.ResponseCommonFooterEntity footer_;
+    private global::ResponseCommonFooterEntity footer_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::GalrotraNetMsg.ResponseCommonFooterEntity Footer {
+    public global::ResponseCommonFooterEntity Footer {
       get { return footer_; }
       set {
         footer_ = value;
@@ -88,9 +87,9 @@ namespace GalrotraNetMsg {
 
     /// <summary>Field number for the "commonHandleInfo" field.</summary>
     public const int CommonHandleInfoFieldNumber = 2;
-    private global::GalrotraNetMsg.ResponseCommonHandleEntity commonHandleInfo_;
+    private global::ResponseCommonHandleEntity commonHandleInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::GalrotraNetMsg.ResponseCommonHandleEntity CommonHandleInfo {
+    public global::ResponseCommonHandleEntity CommonHandleInfo {
       get { return commonHandleInfo_; }
       set {
         commonHandleInfo_ = value;
@@ -189,13 +188,13 @@ namespace GalrotraNetMsg {
       }
       if (other.footer_ != null) {
         if (footer_ == null) {
-          footer_ = new global::GalrotraNetMsg.ResponseCommonFooterEntity();
+          footer_ = new global::ResponseCommonFooterEntity();
         }
         Footer.MergeFrom(other.Footer);
       }
       if (other.commonHandleInfo_ != null) {
         if (commonHandleInfo_ == null) {
-          commonHandleInfo_ = new global::GalrotraNetMsg.ResponseCommonHandleEntity();
+          commonHandleInfo_ = new global::ResponseCommonHandleEntity();
         }
         CommonHandleInfo.MergeFrom(other.CommonHandleInfo);
       }
@@ -215,14 +214,14 @@ namespace GalrotraNetMsg {
             break;
           case 10: {
             if (footer_ == null) {
-              footer_ = new global::GalrotraNetMsg.ResponseCommonFooterEntity();
+              footer_ = new global::ResponseCommonFooterEntity();
             }
             input.ReadMessage(footer_);
             break;
           }
           case 18: {
             if (commonHandleInfo_ == null) {
-              commonHandleInfo_ = new global::GalrotraNetMsg.ResponseCommonHandleEntity();
+              commonHandleInfo_ = new global::ResponseCommonHandleEntity();
             }
             input.ReadMessage(commonHandleInfo_);
             break;
@@ -241,6 +240,5 @@ namespace GalrotraNetMsg {
 
   #endregion
 
-}
 
 #endregion Designer generated code

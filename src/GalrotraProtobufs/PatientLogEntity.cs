@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace GalrotraProtobufs {
   /// <summary>Holder for reflection information generated from patient_log_entity.proto</summary>
   public static partial class PatientLogEntityReflection {
     #region Descriptor
@@ -32,7 +31,7 @@ namespace GalrotraProtobufs {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::GalrotraProtobufs.PatientLogEntity), global::GalrotraProtobufs.PatientLogEntity.Parser, new[]{ "PatientId", "Type", "Status", "Time", "Reason", "MissBuildId" }, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::PatientLogEntity), global::PatientLogEntity.Parser, new[]{ "PatientId", "Type", "Status", "Time", "Reason", "MissBuildId" }, null, null, null, null)
           }));
     }
     #endregion
@@ -47,7 +46,7 @@ namespace GalrotraProtobufs {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::GalrotraProtobufs.PatientLogEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::PatientLogEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -310,6 +309,5 @@ namespace GalrotraProtobufs {
 
   #endregion
 
-}
 
 #endregion Designer generated code

@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace GalrotraProtobufs {
   /// <summary>Holder for reflection information generated from patient_special_entity.proto</summary>
   public static partial class PatientSpecialEntityReflection {
     #region Descriptor
@@ -30,12 +29,11 @@ namespace GalrotraProtobufs {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::GalrotraProtobufs.PatientSpecialEntity), global::GalrotraProtobufs.PatientSpecialEntity.Parser, new[]{ "Id", "Value", "LastReduceTime", "LastAddTime" }, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::PatientSpecialEntity), global::PatientSpecialEntity.Parser, new[]{ "Id", "Value", "LastReduceTime", "LastAddTime" }, null, null, null, null)
           }));
     }
     #endregion
 
   }
-}
 
 #endregion Designer generated code

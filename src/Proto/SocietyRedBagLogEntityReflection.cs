@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Proto {
 
   /// <summary>Holder for reflection information generated from society_red_bag_log_entity.proto</summary>
   public static class SocietyRedBagLogEntityReflection {
@@ -30,14 +29,13 @@ namespace Proto {
       // resolves. Reading it here makes that file initialize first. The names GpInfo, Count and
       // Time must stay in field-number order. The final null means there are no nested types.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Proto.BaseGameProfileEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::BaseGameProfileEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Proto.SocietyRedBagLogEntity), global::Proto.SocietyRedBagLogEntity.Parser, new[]{ "GpInfo", "Count", "Time" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::SocietyRedBagLogEntity), global::SocietyRedBagLogEntity.Parser, new[]{ "GpInfo", "Count", "Time" }, null, null, null)
           }));
     }
     #endregion
 
   }
-}
 
 #endregion Designer generated code

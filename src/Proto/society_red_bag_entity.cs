@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Proto {
 
   /// <summary>Holder for reflection information generated from society_red_bag_entity.proto</summary>
   public static class SocietyRedBagEntityReflection {
@@ -38,7 +37,7 @@ namespace Proto {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Proto.SocietyRedBagEntity), global::Proto.SocietyRedBagEntity.Parser, new[]{ "SocietyId", "TotalMoney", "TotalCount", "BagInfo", "RecvInfo", "RecvTimeInfo" }, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, })
+            new pbr::GeneratedClrTypeInfo(typeof(global::SocietyRedBagEntity), global::SocietyRedBagEntity.Parser, new[]{ "SocietyId", "TotalMoney", "TotalCount", "BagInfo", "RecvInfo", "RecvTimeInfo" }, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, })
           }));
     }
     #endregion
@@ -59,7 +58,7 @@ namespace Proto {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Index 0 must match this message's position in the file descriptor built above.
-      get { return global::Proto.SocietyRedBagEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::SocietyRedBagEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -311,6 +310,5 @@ namespace Proto {
   #endregion
 
 
-}
 
 #endregion Designer generated code

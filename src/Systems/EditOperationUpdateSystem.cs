@@ -25,7 +25,7 @@ namespace Systems
                 return;
             }
 
-            if (touch.phase == GTouchPhase.ended)
+            if (touch.phase == GTouchPhase.Ended)
             {
                 return;
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Security;
 using D.Xml.Interface;
 using Mono.Xml;
 using UnityEngine;

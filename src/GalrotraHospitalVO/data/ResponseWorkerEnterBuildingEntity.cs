@@ -4,7 +4,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-namespace GalrotraHospitalVO.data {
 
   /// <summary>
   /// 工人进入建筑
@@ -21,7 +20,7 @@ namespace GalrotraHospitalVO.data {
     [DebuggerNonUserCode]
     public static pbr::MessageDescriptor Descriptor {
       // The descriptor file holds this message as its only type, hence index 0.
-      get { return global::GalrotraHospitalVO.data.ResponseWorkerEnterBuildingEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::ResponseWorkerEnterBuildingEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [DebuggerNonUserCode]
@@ -33,29 +32,29 @@ namespace GalrotraHospitalVO.data {
     /// 公共返回体
     /// </summary>
     public const int FooterFieldNumber = 1;
-    private global::GalrotraHospitalVO.data.ResponseCommonFooterEntity footer_;
+    private global::ResponseCommonFooterEntity footer_;
 
     /// <summary>
     /// Tag 18 is field 2 with wire type 2 (length-delimited): 2 * 8 + 2 = 18. It must match the
     /// case label in MergeFrom(CodedInputStream), or incoming workers are skipped.
     /// </summary>
-    private static readonly pb::FieldCodec<global::GalrotraHospitalVO.data.WorkerEntity> _repeated_updateWorkers_codec
-        = pb::FieldCodec.ForMessage(18, global::GalrotraHospitalVO.data.WorkerEntity.Parser);
+    private static readonly pb::FieldCodec<global::WorkerEntity> _repeated_updateWorkers_codec
+        = pb::FieldCodec.ForMessage(18, global::WorkerEntity.Parser);
     /// <summary>
     /// Readonly and exposed without a setter, so callers fill the list in place. Only the copy
     /// constructor swaps in another list.
     /// </summary>
-    private readonly pbc::RepeatedField<global::GalrotraHospitalVO.data.WorkerEntity> updateWorkers_ = new pbc::RepeatedField<global::GalrotraHospitalVO.data.WorkerEntity>();
+    private readonly pbc::RepeatedField<global::WorkerEntity> updateWorkers_ = new pbc::RepeatedField<global::WorkerEntity>();
     public const int UpdateWorkersFieldNumber = 2;
 
-    private static readonly pb::FieldCodec<global::GalrotraHospitalVO.data.BuildingEntity> _repeated_updateBuildings_codec
-        = pb::FieldCodec.ForMessage(26, global::GalrotraHospitalVO.data.BuildingEntity.Parser);
-    private readonly pbc::RepeatedField<global::GalrotraHospitalVO.data.BuildingEntity> updateBuildings_ = new pbc::RepeatedField<global::GalrotraHospitalVO.data.BuildingEntity>();
+    private static readonly pb::FieldCodec<global::BuildingEntity> _repeated_updateBuildings_codec
+        = pb::FieldCodec.ForMessage(26, global::BuildingEntity.Parser);
+    private readonly pbc::RepeatedField<global::BuildingEntity> updateBuildings_ = new pbc::RepeatedField<global::BuildingEntity>();
 
     public const int UpdateBuildingsFieldNumber = 3;
 
     public const int CommonHandleInfoFieldNumber = 4;
-    private global::GalrotraHospitalVO.data.ResponseCommonHandleEntity commonHandleInfo_;
+    private global::ResponseCommonHandleEntity commonHandleInfo_;
 
     [DebuggerNonUserCode]
     public ResponseWorkerEnterBuildingEntity() {
@@ -80,7 +79,7 @@ namespace GalrotraHospitalVO.data {
     /// 公共返回体
     /// </summary>
     [DebuggerNonUserCode]
-    public global::GalrotraHospitalVO.data.ResponseCommonFooterEntity Footer {
+    public global::ResponseCommonFooterEntity Footer {
       get { return footer_; }
       set {
         footer_ = value;
@@ -88,17 +87,17 @@ namespace GalrotraHospitalVO.data {
     }
 
     [DebuggerNonUserCode]
-    public pbc::RepeatedField<global::GalrotraHospitalVO.data.WorkerEntity> UpdateWorkers {
+    public pbc::RepeatedField<global::WorkerEntity> UpdateWorkers {
       get { return updateWorkers_; }
     }
 
     [DebuggerNonUserCode]
-    public pbc::RepeatedField<global::GalrotraHospitalVO.data.BuildingEntity> UpdateBuildings {
+    public pbc::RepeatedField<global::BuildingEntity> UpdateBuildings {
       get { return updateBuildings_; }
     }
 
     [DebuggerNonUserCode]
-    public global::GalrotraHospitalVO.data.ResponseCommonHandleEntity CommonHandleInfo {
+    public global::ResponseCommonHandleEntity CommonHandleInfo {
       get { return commonHandleInfo_; }
       set {
         commonHandleInfo_ = value;
@@ -184,7 +183,7 @@ namespace GalrotraHospitalVO.data {
       // An existing footer is merged into field by field, not replaced.
       if (other.footer_ != null) {
         if (footer_ == null) {
-          Footer = new global::GalrotraHospitalVO.data.ResponseCommonFooterEntity();
+          Footer = new global::ResponseCommonFooterEntity();
         }
         Footer.MergeFrom(other.Footer);
       }
@@ -193,7 +192,7 @@ namespace GalrotraHospitalVO.data {
       updateBuildings_.Add(other.updateBuildings_);
       if (other.commonHandleInfo_ != null) {
         if (commonHandleInfo_ == null) {
-          CommonHandleInfo = new global::GalrotraHospitalVO.data.ResponseCommonHandleEntity();
+          CommonHandleInfo = new global::ResponseCommonHandleEntity();
         }
         CommonHandleInfo.MergeFrom(other.CommonHandleInfo);
       }
@@ -212,7 +211,7 @@ namespace GalrotraHospitalVO.data {
             break;
           case 10: {
             if (footer_ == null) {
-              Footer = new global::GalrotraHospitalVO.data.ResponseCommonFooterEntity();
+              Footer = new global::ResponseCommonFooterEntity();
             }
             // A repeated footer record merges into the footer already read instead of replacing
             // it.
@@ -229,7 +228,7 @@ namespace GalrotraHospitalVO.data {
           }
           case 34: {
             if (commonHandleInfo_ == null) {
-              CommonHandleInfo = new global::GalrotraHospitalVO.data.ResponseCommonHandleEntity();
+              CommonHandleInfo = new global::ResponseCommonHandleEntity();
             }
             input.ReadMessage(CommonHandleInfo);
             break;
@@ -239,22 +238,3 @@ namespace GalrotraHospitalVO.data {
     }
 
   }
-
-  #region Designer generated code
-
-  /// <summary>Holder for reflection information generated from response_worker_enter_building_entity.proto</summary>
-  public static partial class ResponseWorkerEnterBuildingEntityReflection {
-
-    #region Descriptor
-    /// <summary>File descriptor for response_worker_enter_building_entity.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-    #endregion
-
-  }
-
-  #endregion Designer generated code
-
-}

@@ -4,7 +4,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-namespace GalrotraHospitalVO.data {
 
   /// <summary>
   /// 工人离开建筑
@@ -20,7 +19,7 @@ namespace GalrotraHospitalVO.data {
     [DebuggerNonUserCode]
     public static pbr::MessageDescriptor Descriptor {
       // This message is the only type in its descriptor file, hence index 0.
-      get { return global::GalrotraHospitalVO.data.ResponseWorkerLeaveBuildingEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::ResponseWorkerLeaveBuildingEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [DebuggerNonUserCode]
@@ -32,16 +31,16 @@ namespace GalrotraHospitalVO.data {
     /// 公共返回体
     /// </summary>
     public const int FooterFieldNumber = 1;
-    private global::GalrotraHospitalVO.data.ResponseCommonFooterEntity footer_;
+    private global::ResponseCommonFooterEntity footer_;
 
     /// <summary>
     /// Holds a single worker and a single building, where the enter message carries lists of each.
     /// </summary>
     public const int UpdateWorkerFieldNumber = 2;
-    private global::GalrotraHospitalVO.data.WorkerEntity updateWorker_;
+    private global::WorkerEntity updateWorker_;
 
     public const int UpdateBuildingFieldNumber = 3;
-    private global::GalrotraHospitalVO.data.BuildingEntity updateBuilding_;
+    private global::BuildingEntity updateBuilding_;
 
     [DebuggerNonUserCode]
     public ResponseWorkerLeaveBuildingEntity() {
@@ -64,7 +63,7 @@ namespace GalrotraHospitalVO.data {
     /// 公共返回体
     /// </summary>
     [DebuggerNonUserCode]
-    public global::GalrotraHospitalVO.data.ResponseCommonFooterEntity Footer {
+    public global::ResponseCommonFooterEntity Footer {
       get { return footer_; }
       set {
         footer_ = value;
@@ -72,7 +71,7 @@ namespace GalrotraHospitalVO.data {
     }
 
     [DebuggerNonUserCode]
-    public global::GalrotraHospitalVO.data.WorkerEntity UpdateWorker {
+    public global::WorkerEntity UpdateWorker {
       get { return updateWorker_; }
       set {
         updateWorker_ = value;
@@ -80,7 +79,7 @@ namespace GalrotraHospitalVO.data {
     }
 
     [DebuggerNonUserCode]
-    public global::GalrotraHospitalVO.data.BuildingEntity UpdateBuilding {
+    public global::BuildingEntity UpdateBuilding {
       get { return updateBuilding_; }
       set {
         updateBuilding_ = value;
@@ -163,7 +162,7 @@ namespace GalrotraHospitalVO.data {
       }
       if (other.footer_ != null) {
         if (footer_ == null) {
-          Footer = new global::GalrotraHospitalVO.data.ResponseCommonFooterEntity();
+          Footer = new global::ResponseCommonFooterEntity();
         }
         Footer.MergeFrom(other.Footer);
       }
@@ -171,13 +170,13 @@ namespace GalrotraHospitalVO.data {
       // as it is.
       if (other.updateWorker_ != null) {
         if (updateWorker_ == null) {
-          UpdateWorker = new global::GalrotraHospitalVO.data.WorkerEntity();
+          UpdateWorker = new global::WorkerEntity();
         }
         UpdateWorker.MergeFrom(other.UpdateWorker);
       }
       if (other.updateBuilding_ != null) {
         if (updateBuilding_ == null) {
-          UpdateBuilding = new global::GalrotraHospitalVO.data.BuildingEntity();
+          UpdateBuilding = new global::BuildingEntity();
         }
         UpdateBuilding.MergeFrom(other.UpdateBuilding);
       }
@@ -195,7 +194,7 @@ namespace GalrotraHospitalVO.data {
             break;
           case 10: {
             if (footer_ == null) {
-              Footer = new global::GalrotraHospitalVO.data.ResponseCommonFooterEntity();
+              Footer = new global::ResponseCommonFooterEntity();
             }
             input.ReadMessage(Footer);
             break;
@@ -204,14 +203,14 @@ namespace GalrotraHospitalVO.data {
             // The worker is created on the first record for field 2. A later record for the same
             // field merges into it.
             if (updateWorker_ == null) {
-              UpdateWorker = new global::GalrotraHospitalVO.data.WorkerEntity();
+              UpdateWorker = new global::WorkerEntity();
             }
             input.ReadMessage(UpdateWorker);
             break;
           }
           case 26: {
             if (updateBuilding_ == null) {
-              UpdateBuilding = new global::GalrotraHospitalVO.data.BuildingEntity();
+              UpdateBuilding = new global::BuildingEntity();
             }
             input.ReadMessage(UpdateBuilding);
             break;
@@ -253,9 +252,9 @@ namespace GalrotraHospitalVO.data {
       // declared in those files. The property names pair with the descriptor's fields in order, so
       // a renamed property must be renamed here too.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::GalrotraHospitalVO.data.ResponseCommonFooterEntityReflection.Descriptor, global::GalrotraHospitalVO.data.WorkerEntityReflection.Descriptor, global::GalrotraHospitalVO.data.BuildingEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::WorkerEntityReflection.Descriptor, global::BuildingEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::GalrotraHospitalVO.data.ResponseWorkerLeaveBuildingEntity), global::GalrotraHospitalVO.data.ResponseWorkerLeaveBuildingEntity.Parser, new[]{ "Footer", "UpdateWorker", "UpdateBuilding" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::ResponseWorkerLeaveBuildingEntity), global::ResponseWorkerLeaveBuildingEntity.Parser, new[]{ "Footer", "UpdateWorker", "UpdateBuilding" }, null, null, null)
           }));
     }
     #endregion
@@ -264,4 +263,3 @@ namespace GalrotraHospitalVO.data {
 
   #endregion Designer generated code
 
-}

@@ -4,7 +4,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-namespace GalrotraHospitalVO.data {
 
   /// <summary>
   /// 房间信息
@@ -16,7 +15,7 @@ namespace GalrotraHospitalVO.data {
 
     [DebuggerNonUserCode]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::GalrotraHospitalVO.data.RoomEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::RoomEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [DebuggerNonUserCode]
@@ -289,7 +288,7 @@ namespace GalrotraHospitalVO.data {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::GalrotraHospitalVO.data.RoomEntity), global::GalrotraHospitalVO.data.RoomEntity.Parser, new[]{ "RoomId", "Type", "Plots", "WallId", "Doors" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::RoomEntity), global::RoomEntity.Parser, new[]{ "RoomId", "Type", "Plots", "WallId", "Doors" }, null, null, null)
           }));
     }
     #endregion
@@ -298,4 +297,3 @@ namespace GalrotraHospitalVO.data {
 
   #endregion Designer generated code
 
-}

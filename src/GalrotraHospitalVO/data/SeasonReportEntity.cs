@@ -4,7 +4,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-namespace GalrotraHospitalVO.data {
 
   /// <summary>
   /// 季度报告
@@ -16,7 +15,7 @@ namespace GalrotraHospitalVO.data {
 
     [DebuggerNonUserCode]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::GalrotraHospitalVO.data.SeasonReportEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::SeasonReportEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [DebuggerNonUserCode]
@@ -772,7 +771,7 @@ namespace GalrotraHospitalVO.data {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::GalrotraHospitalVO.data.SeasonReportEntity), global::GalrotraHospitalVO.data.SeasonReportEntity.Parser, new[]{ "Season", "TotalEarn1", "TotalEarn2", "TotalCost1", "TotalCost2", "CureRate", "Score", "Environment", "TreatRate", "TeamScore", "AwardWorkerId1", "AwardValue1", "AwardWorkerId2", "AwardValue2", "AwardWorkerId3", "AwardValue3", "AwardWorkerId4", "AwardValue4" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::SeasonReportEntity), global::SeasonReportEntity.Parser, new[]{ "Season", "TotalEarn1", "TotalEarn2", "TotalCost1", "TotalCost2", "CureRate", "Score", "Environment", "TreatRate", "TeamScore", "AwardWorkerId1", "AwardValue1", "AwardWorkerId2", "AwardValue2", "AwardWorkerId3", "AwardValue3", "AwardWorkerId4", "AwardValue4" }, null, null, null)
           }));
     }
     #endregion
@@ -781,4 +780,3 @@ namespace GalrotraHospitalVO.data {
 
   #endregion Designer generated code
 
-}

@@ -46,7 +46,7 @@ namespace Game.Operation
 				wallIndex.ContainsKey(tempDoorCells[i].index);
 			if (entity == null)
 			{
-				entity = Game.Creator.CreatorPart();
+				entity = global::Creator.CreatorPart();
 				entity.key = doorkey;
 			}
 			foreach (KeyValuePair<int, int> item in wallIndex)

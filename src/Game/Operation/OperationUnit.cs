@@ -473,7 +473,7 @@ namespace Game.Operation
                     return;
                 }
                 touchRoomKey = room.key;
-                ProcessOperationData.ShowRoom(room.key);
+                ProcessOperationData.ShowRoom(room.key, true);
             }
             else
             {
@@ -489,7 +489,7 @@ namespace Game.Operation
                 }
                 ProcessOperationData.ShowRoom(touchRoomKey, false);
                 touchRoomKey = room.key;
-                ProcessOperationData.ShowRoom(room.key);
+                ProcessOperationData.ShowRoom(room.key, true);
             }
         }
 

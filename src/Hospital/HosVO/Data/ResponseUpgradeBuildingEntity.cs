@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Hospital.HosVO.Data {
 
   /// <summary>
   /// 建筑物升级
@@ -20,7 +19,7 @@ namespace Hospital.HosVO.Data {
     /// Readonly and never null: an absent or empty list reads as zero items, and callers fill it
     /// through the UpdateWorkers getter rather than replacing it.
     /// </summary>
-    private readonly pbc::RepeatedField<global::Hospital.HosVO.Data.WorkerEntity> updateWorkers_ = new pbc::RepeatedField<global::Hospital.HosVO.Data.WorkerEntity>();
+    private readonly pbc::RepeatedField<global::WorkerEntity> updateWorkers_ = new pbc::RepeatedField<global::WorkerEntity>();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<ResponseUpgradeBuildingEntity> Parser { get { return _parser; } }
@@ -29,7 +28,7 @@ namespace Hospital.HosVO.Data {
     public static pbr::MessageDescriptor Descriptor {
       // MessageTypes[0] works because this message is the first one declared in its descriptor
       // file; adding a message ahead of it would shift this index.
-      get { return global::Hospital.HosVO.Data.ResponseUpgradeBuildingEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::ResponseUpgradeBuildingEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,9 +64,9 @@ namespace Hospital.HosVO.Data {
 
     /// <summary>Field number for the "footer" field.</summary>
     public const int FooterFieldNumber = 1;
-    private global::Hospital.HosVO.Data.ResponseCommonFooterEntity footer_;
+    private global::ResponseCommonFooterEntity footer_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Hospital.HosVO.Data.ResponseCommonFooterEntity Footer {
+    public global::ResponseCommonFooterEntity Footer {
       get { return footer_; }
       set {
         footer_ = value;
@@ -77,15 +76,15 @@ namespace Hospital.HosVO.Data {
     /// <summary>Field number for the "updateWorkers" field.</summary>
     public const int UpdateWorkersFieldNumber = 2;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Hospital.HosVO.Data.WorkerEntity> UpdateWorkers {
+    public pbc::RepeatedField<global::WorkerEntity> UpdateWorkers {
       get { return updateWorkers_; }
     }
 
     /// <summary>Field number for the "updateBuilding" field.</summary>
     public const int UpdateBuildingFieldNumber = 3;
-    private global::Hospital.HosVO.Data.BuildingEntity updateBuilding_;
+    private global::BuildingEntity updateBuilding_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Hospital.HosVO.Data.BuildingEntity UpdateBuilding {
+    public global::BuildingEntity UpdateBuilding {
       get { return updateBuilding_; }
       set {
         updateBuilding_ = value;
@@ -94,9 +93,9 @@ namespace Hospital.HosVO.Data {
 
     /// <summary>Field number for the "commonHandleInfo" field.</summary>
     public const int CommonHandleInfoFieldNumber = 4;
-    private global::Hospital.HosVO.Data.ResponseCommonHandleEntity commonHandleInfo_;
+    private global::ResponseCommonHandleEntity commonHandleInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Hospital.HosVO.Data.ResponseCommonHandleEntity CommonHandleInfo {
+    public global::ResponseCommonHandleEntity CommonHandleInfo {
       get { return commonHandleInfo_; }
       set {
         commonHandleInfo_ = value;
@@ -192,7 +191,7 @@ namespace Hospital.HosVO.Data {
       // sub-message. A null on the other side leaves this side untouched.
       if (other.footer_ != null) {
         if (footer_ == null) {
-          footer_ = new global::Hospital.HosVO.Data.ResponseCommonFooterEntity();
+          footer_ = new global::ResponseCommonFooterEntity();
         }
         Footer.MergeFrom(other.Footer);
       }
@@ -200,13 +199,13 @@ namespace Hospital.HosVO.Data {
       updateWorkers_.Add(other.updateWorkers_);
       if (other.updateBuilding_ != null) {
         if (updateBuilding_ == null) {
-          updateBuilding_ = new global::Hospital.HosVO.Data.BuildingEntity();
+          updateBuilding_ = new global::BuildingEntity();
         }
         UpdateBuilding.MergeFrom(other.UpdateBuilding);
       }
       if (other.commonHandleInfo_ != null) {
         if (commonHandleInfo_ == null) {
-          commonHandleInfo_ = new global::Hospital.HosVO.Data.ResponseCommonHandleEntity();
+          commonHandleInfo_ = new global::ResponseCommonHandleEntity();
         }
         CommonHandleInfo.MergeFrom(other.CommonHandleInfo);
       }
@@ -227,7 +226,7 @@ namespace Hospital.HosVO.Data {
             // A repeated tag for a single message field merges into the existing instance, so a
             // later occurrence overrides only the fields it sets.
             if (footer_ == null) {
-              footer_ = new global::Hospital.HosVO.Data.ResponseCommonFooterEntity();
+              footer_ = new global::ResponseCommonFooterEntity();
             }
             input.ReadMessage(footer_);
             break;
@@ -239,14 +238,14 @@ namespace Hospital.HosVO.Data {
           }
           case 26: {
             if (updateBuilding_ == null) {
-              updateBuilding_ = new global::Hospital.HosVO.Data.BuildingEntity();
+              updateBuilding_ = new global::BuildingEntity();
             }
             input.ReadMessage(updateBuilding_);
             break;
           }
           case 34: {
             if (commonHandleInfo_ == null) {
-              commonHandleInfo_ = new global::Hospital.HosVO.Data.ResponseCommonHandleEntity();
+              commonHandleInfo_ = new global::ResponseCommonHandleEntity();
             }
             input.ReadMessage(commonHandleInfo_);
             break;
@@ -259,10 +258,9 @@ namespace Hospital.HosVO.Data {
     /// The tag 18 in the codec must equal UpdateWorkersFieldNumber 2 with wire type 2, the same
     /// value the parse switch checks.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Hospital.HosVO.Data.WorkerEntity> _repeated_updateWorkers_codec
-        = pb::FieldCodec.ForMessage(18, global::Hospital.HosVO.Data.WorkerEntity.Parser);
+    private static readonly pb::FieldCodec<global::WorkerEntity> _repeated_updateWorkers_codec
+        = pb::FieldCodec.ForMessage(18, global::WorkerEntity.Parser);
   }
 
-}
 
 #endregion Designer generated code

@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Hospital.HosVO.Data {
 
   /// <summary>Holder for reflection information generated from response_upgrade_equip_entity.proto</summary>
   public static partial class ResponseUpgradeEquipEntityReflection {
@@ -37,9 +36,9 @@ namespace Hospital.HosVO.Data {
       // The property names must follow field-number order 1 to 5 and match the public properties,
       // because reflection and JSON formatting rely on them.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Hospital.HosVO.Data.ResponseCommonFooterEntityReflection.Descriptor, global::Hospital.HosVO.Data.WorkerEntityReflection.Descriptor, global::Hospital.HosVO.Data.ResponseCommonHandleEntityReflection.Descriptor, global::Hospital.HosVO.Data.EquipEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::WorkerEntityReflection.Descriptor, global::ResponseCommonHandleEntityReflection.Descriptor, global::EquipEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Hospital.HosVO.Data.ResponseUpgradeEquipEntity), global::Hospital.HosVO.Data.ResponseUpgradeEquipEntity.Parser, new[]{ "Footer", "CommonHandleInfo", "UpdateWorker", "UpdateEquip", "DeleteEquipIds" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::ResponseUpgradeEquipEntity), global::ResponseUpgradeEquipEntity.Parser, new[]{ "Footer", "CommonHandleInfo", "UpdateWorker", "UpdateEquip", "DeleteEquipIds" }, null, null, null)
           }));
     }
     #endregion
@@ -63,7 +62,7 @@ namespace Hospital.HosVO.Data {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Index 0 holds because the descriptor file declares only this one message.
-      get { return global::Hospital.HosVO.Data.ResponseUpgradeEquipEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::ResponseUpgradeEquipEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -96,9 +95,9 @@ namespace Hospital.HosVO.Data {
 
     /// <summary>Field number for the "footer" field.</summary>
     public const int FooterFieldNumber = 1;
-    private global::Hospital.HosVO.Data.ResponseCommonFooterEntity footer_;
+    private global::ResponseCommonFooterEntity footer_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Hospital.HosVO.Data.ResponseCommonFooterEntity Footer {
+    public global::ResponseCommonFooterEntity Footer {
       get { return footer_; }
       set {
         footer_ = value;
@@ -107,9 +106,9 @@ namespace Hospital.HosVO.Data {
 
     /// <summary>Field number for the "commonHandleInfo" field.</summary>
     public const int CommonHandleInfoFieldNumber = 2;
-    private global::Hospital.HosVO.Data.ResponseCommonHandleEntity commonHandleInfo_;
+    private global::ResponseCommonHandleEntity commonHandleInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Hospital.HosVO.Data.ResponseCommonHandleEntity CommonHandleInfo {
+    public global::ResponseCommonHandleEntity CommonHandleInfo {
       get { return commonHandleInfo_; }
       set {
         commonHandleInfo_ = value;
@@ -118,9 +117,9 @@ namespace Hospital.HosVO.Data {
 
     /// <summary>Field number for the "updateWorker" field.</summary>
     public const int UpdateWorkerFieldNumber = 3;
-    private global::Hospital.HosVO.Data.WorkerEntity updateWorker_;
+    private global::WorkerEntity updateWorker_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Hospital.HosVO.Data.WorkerEntity UpdateWorker {
+    public global::WorkerEntity UpdateWorker {
       get { return updateWorker_; }
       set {
         updateWorker_ = value;
@@ -129,9 +128,9 @@ namespace Hospital.HosVO.Data {
 
     /// <summary>Field number for the "updateEquip" field.</summary>
     public const int UpdateEquipFieldNumber = 4;
-    private global::Hospital.HosVO.Data.EquipEntity updateEquip_;
+    private global::EquipEntity updateEquip_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Hospital.HosVO.Data.EquipEntity UpdateEquip {
+    public global::EquipEntity UpdateEquip {
       get { return updateEquip_; }
       set {
         updateEquip_ = value;
@@ -241,25 +240,25 @@ namespace Hospital.HosVO.Data {
       // ones leave this side unchanged.
       if (other.footer_ != null) {
         if (footer_ == null) {
-          footer_ = new global::Hospital.HosVO.Data.ResponseCommonFooterEntity();
+          footer_ = new global::ResponseCommonFooterEntity();
         }
         Footer.MergeFrom(other.Footer);
       }
       if (other.commonHandleInfo_ != null) {
         if (commonHandleInfo_ == null) {
-          commonHandleInfo_ = new global::Hospital.HosVO.Data.ResponseCommonHandleEntity();
+          commonHandleInfo_ = new global::ResponseCommonHandleEntity();
         }
         CommonHandleInfo.MergeFrom(other.CommonHandleInfo);
       }
       if (other.updateWorker_ != null) {
         if (updateWorker_ == null) {
-          updateWorker_ = new global::Hospital.HosVO.Data.WorkerEntity();
+          updateWorker_ = new global::WorkerEntity();
         }
         UpdateWorker.MergeFrom(other.UpdateWorker);
       }
       if (other.updateEquip_ != null) {
         if (updateEquip_ == null) {
-          updateEquip_ = new global::Hospital.HosVO.Data.EquipEntity();
+          updateEquip_ = new global::EquipEntity();
         }
         UpdateEquip.MergeFrom(other.UpdateEquip);
       }
@@ -282,28 +281,28 @@ namespace Hospital.HosVO.Data {
             // A sub-message is created only when its tag appears. A repeated tag merges into the
             // one already there.
             if (footer_ == null) {
-              footer_ = new global::Hospital.HosVO.Data.ResponseCommonFooterEntity();
+              footer_ = new global::ResponseCommonFooterEntity();
             }
             input.ReadMessage(footer_);
             break;
           }
           case 18: {
             if (commonHandleInfo_ == null) {
-              commonHandleInfo_ = new global::Hospital.HosVO.Data.ResponseCommonHandleEntity();
+              commonHandleInfo_ = new global::ResponseCommonHandleEntity();
             }
             input.ReadMessage(commonHandleInfo_);
             break;
           }
           case 26: {
             if (updateWorker_ == null) {
-              updateWorker_ = new global::Hospital.HosVO.Data.WorkerEntity();
+              updateWorker_ = new global::WorkerEntity();
             }
             input.ReadMessage(updateWorker_);
             break;
           }
           case 34: {
             if (updateEquip_ == null) {
-              updateEquip_ = new global::Hospital.HosVO.Data.EquipEntity();
+              updateEquip_ = new global::EquipEntity();
             }
             input.ReadMessage(updateEquip_);
             break;
@@ -326,6 +325,5 @@ namespace Hospital.HosVO.Data {
 
   #endregion
 
-}
 
 #endregion Designer generated code

@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Hospital.HosVO.Data {
 
   /// <summary>Holder for reflection information generated from response_upgrade_worker_title_entity.proto</summary>
   public static partial class ResponseUpgradeWorkerTitleEntityReflection {
@@ -35,9 +34,9 @@ namespace Hospital.HosVO.Data {
       // The names are listed in field-number order (Footer 1, UpdateWorker 2, CommonHandleInfo 3)
       // and must match the property names.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Hospital.HosVO.Data.ResponseCommonFooterEntityReflection.Descriptor, global::Hospital.HosVO.Data.WorkerEntityReflection.Descriptor, global::Hospital.HosVO.Data.ResponseCommonHandleEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::WorkerEntityReflection.Descriptor, global::ResponseCommonHandleEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Hospital.HosVO.Data.ResponseUpgradeWorkerTitleEntity), global::Hospital.HosVO.Data.ResponseUpgradeWorkerTitleEntity.Parser, new[]{ "Footer", "UpdateWorker", "CommonHandleInfo" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::ResponseUpgradeWorkerTitleEntity), global::ResponseUpgradeWorkerTitleEntity.Parser, new[]{ "Footer", "UpdateWorker", "CommonHandleInfo" }, null, null, null)
           }));
     }
     #endregion
@@ -60,7 +59,7 @@ namespace Hospital.HosVO.Data {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Index 0 holds because this is the only message in its descriptor file.
-      get { return global::Hospital.HosVO.Data.ResponseUpgradeWorkerTitleEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::ResponseUpgradeWorkerTitleEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -93,9 +92,9 @@ namespace Hospital.HosVO.Data {
 
     /// <summary>Field number for the "footer" field.</summary>
     public const int FooterFieldNumber = 1;
-    private global::Hospital.HosVO.Data.ResponseCommonFooterEntity footer_;
+    private global::ResponseCommonFooterEntity footer_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Hospital.HosVO.Data.ResponseCommonFooterEntity Footer {
+    public global::ResponseCommonFooterEntity Footer {
       get { return footer_; }
       set {
         footer_ = value;
@@ -104,9 +103,9 @@ namespace Hospital.HosVO.Data {
 
     /// <summary>Field number for the "updateWorker" field.</summary>
     public const int UpdateWorkerFieldNumber = 2;
-    private global::Hospital.HosVO.Data.WorkerEntity updateWorker_;
+    private global::WorkerEntity updateWorker_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Hospital.HosVO.Data.WorkerEntity UpdateWorker {
+    public global::WorkerEntity UpdateWorker {
       get { return updateWorker_; }
       set {
         updateWorker_ = value;
@@ -115,9 +114,9 @@ namespace Hospital.HosVO.Data {
 
     /// <summary>Field number for the "commonHandleInfo" field.</summary>
     public const int CommonHandleInfoFieldNumber = 3;
-    private global::Hospital.HosVO.Data.ResponseCommonHandleEntity commonHandleInfo_;
+    private global::ResponseCommonHandleEntity commonHandleInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Hospital.HosVO.Data.ResponseCommonHandleEntity CommonHandleInfo {
+    public global::ResponseCommonHandleEntity CommonHandleInfo {
       get { return commonHandleInfo_; }
       set {
         commonHandleInfo_ = value;
@@ -205,19 +204,19 @@ namespace Hospital.HosVO.Data {
       // field on the other side is ignored.
       if (other.footer_ != null) {
         if (footer_ == null) {
-          footer_ = new global::Hospital.HosVO.Data.ResponseCommonFooterEntity();
+          footer_ = new global::ResponseCommonFooterEntity();
         }
         Footer.MergeFrom(other.Footer);
       }
       if (other.updateWorker_ != null) {
         if (updateWorker_ == null) {
-          updateWorker_ = new global::Hospital.HosVO.Data.WorkerEntity();
+          updateWorker_ = new global::WorkerEntity();
         }
         UpdateWorker.MergeFrom(other.UpdateWorker);
       }
       if (other.commonHandleInfo_ != null) {
         if (commonHandleInfo_ == null) {
-          commonHandleInfo_ = new global::Hospital.HosVO.Data.ResponseCommonHandleEntity();
+          commonHandleInfo_ = new global::ResponseCommonHandleEntity();
         }
         CommonHandleInfo.MergeFrom(other.CommonHandleInfo);
       }
@@ -235,7 +234,7 @@ namespace Hospital.HosVO.Data {
             break;
           case 10: {
             if (footer_ == null) {
-              footer_ = new global::Hospital.HosVO.Data.ResponseCommonFooterEntity();
+              footer_ = new global::ResponseCommonFooterEntity();
             }
             input.ReadMessage(footer_);
             break;
@@ -244,14 +243,14 @@ namespace Hospital.HosVO.Data {
             // The target is allocated lazily. A second occurrence of tag 18 merges into the same
             // worker instead of replacing it.
             if (updateWorker_ == null) {
-              updateWorker_ = new global::Hospital.HosVO.Data.WorkerEntity();
+              updateWorker_ = new global::WorkerEntity();
             }
             input.ReadMessage(updateWorker_);
             break;
           }
           case 26: {
             if (commonHandleInfo_ == null) {
-              commonHandleInfo_ = new global::Hospital.HosVO.Data.ResponseCommonHandleEntity();
+              commonHandleInfo_ = new global::ResponseCommonHandleEntity();
             }
             input.ReadMessage(commonHandleInfo_);
             break;
@@ -263,6 +262,5 @@ namespace Hospital.HosVO.Data {
 
   #endregion
 
-}
 
 #endregion Designer generated code

@@ -2,7 +2,6 @@ using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
 using System.Diagnostics;
 
-namespace Com.Galrotra.Hospital.Vo.Data {
     /// <summary>
     /// Wire-format message for the compact player profile shown in chat. It uses proto3 rules: a
     /// field holding zero or an empty string is treated as unset. Such a field is never written,
@@ -388,4 +387,3 @@ namespace Com.Galrotra.Hospital.Vo.Data {
         }
     }
 
-}

@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Com.Galrotra.Hospital.Vo.Data {
 
   /// <summary>Holder for reflection information generated from base_gp_for_visit_entity.proto</summary>
   public static class BaseGpForVisitEntityReflection {
@@ -47,14 +46,13 @@ namespace Com.Galrotra.Hospital.Vo.Data {
       // 1, Signature is field 25). Reordering or renaming these entries without changing the
       // schema breaks reflection and JSON formatting.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Com.Galrotra.Hospital.Vo.Data.WorkerEntityReflection.Descriptor, global::Com.Galrotra.Hospital.Vo.Data.BuildingEntityReflection.Descriptor, global::Com.Galrotra.Hospital.Vo.Data.RoomEntityReflection.Descriptor, global::Com.Galrotra.Hospital.Vo.Data.MapEntityReflection.Descriptor, global::Com.Galrotra.Hospital.Vo.Data.ChatEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::WorkerEntityReflection.Descriptor, global::BuildingEntityReflection.Descriptor, global::RoomEntityReflection.Descriptor, global::MapEntityReflection.Descriptor, global::ChatEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Galrotra.Hospital.Vo.Data.BaseGpForVisitEntity), global::Com.Galrotra.Hospital.Vo.Data.BaseGpForVisitEntity.Parser, new[]{ "GpId", "Name", "Icon", "Exp", "InviteCode", "WorkerInfo", "BuildingInfo", "RemainPatientCount", "TotalOnlineTime", "GreenPercent", "ClearObstacleInfo", "RoomInfo", "MapInfo", "ComfortPercent", "TitleLevel", "Score", "CureRate", "LikeCount", "Sex", "StolenPatientCount", "SocietyName", "MessageBoardInfo", "IsInBlackList", "City", "Signature" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::BaseGpForVisitEntity), global::BaseGpForVisitEntity.Parser, new[]{ "GpId", "Name", "Icon", "Exp", "InviteCode", "WorkerInfo", "BuildingInfo", "RemainPatientCount", "TotalOnlineTime", "GreenPercent", "ClearObstacleInfo", "RoomInfo", "MapInfo", "ComfortPercent", "TitleLevel", "Score", "CureRate", "LikeCount", "Sex", "StolenPatientCount", "SocietyName", "MessageBoardInfo", "IsInBlackList", "City", "Signature" }, null, null, null)
           }));
     }
     #endregion
 
   }
-}
 
 #endregion Designer generated code

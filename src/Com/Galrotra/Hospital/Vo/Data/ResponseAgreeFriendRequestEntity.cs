@@ -9,7 +9,6 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 using Google.Protobuf.WellKnownTypes;
-namespace com.galrotra.hospital.vo.data {
 
   #region Messages
   /// <summary>
@@ -23,7 +22,7 @@ namespace com.galrotra.hospital.vo.data {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::com.galrotra.hospital.vo.data.ResponseAgreeFriendRequestEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::ResponseAgreeFriendRequestEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -52,9 +51,9 @@ namespace com.galrotra.hospital.vo.data {
 
     /// <summary>Field number for the "footer" field.</summary>
     public const int FooterFieldNumber = 1;
-    private global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity footer_;
+    private global::ResponseCommonFooterEntity footer_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity Footer {
+    public global::ResponseCommonFooterEntity Footer {
       get { return footer_; }
       set {
         footer_ = value;
@@ -76,9 +75,9 @@ namespace com.galrotra.hospital.vo.data {
 
     /// <summary>Field number for the "commonHandleInfo" field.</summary>
     public const int CommonHandleInfoFieldNumber = 3;
-    private global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity commonHandleInfo_;
+    private global::ResponseCommonHandleEntity commonHandleInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity CommonHandleInfo {
+    public global::ResponseCommonHandleEntity CommonHandleInfo {
       get { return commonHandleInfo_; }
       set {
         commonHandleInfo_ = value;
@@ -167,7 +166,7 @@ namespace com.galrotra.hospital.vo.data {
       if (other.footer_ != null) {
         // Merging into an existing footer combines the two field by field instead of replacing it.
         if (footer_ == null) {
-          Footer = new global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity();
+          Footer = new global::ResponseCommonFooterEntity();
         }
         Footer.MergeFrom(other.Footer);
       }
@@ -177,7 +176,7 @@ namespace com.galrotra.hospital.vo.data {
       }
       if (other.commonHandleInfo_ != null) {
         if (commonHandleInfo_ == null) {
-          CommonHandleInfo = new global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity();
+          CommonHandleInfo = new global::ResponseCommonHandleEntity();
         }
         CommonHandleInfo.MergeFrom(other.CommonHandleInfo);
       }
@@ -195,7 +194,7 @@ namespace com.galrotra.hospital.vo.data {
             break;
           case 10: {
             if (footer_ == null) {
-              Footer = new global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity();
+              Footer = new global::ResponseCommonFooterEntity();
             }
             // A repeated footer on the wire merges into the same instance rather than replacing
             // it.
@@ -208,7 +207,7 @@ namespace com.galrotra.hospital.vo.data {
           }
           case 26: {
             if (commonHandleInfo_ == null) {
-              CommonHandleInfo = new global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity();
+              CommonHandleInfo = new global::ResponseCommonHandleEntity();
             }
             input.ReadMessage(commonHandleInfo_);
             break;
@@ -221,6 +220,5 @@ namespace com.galrotra.hospital.vo.data {
 
   #endregion
 
-}
 
 #endregion Designer generated code

@@ -9,7 +9,6 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 using Google.Protobuf.WellKnownTypes;
-namespace com.galrotra.hospital.vo.data {
 
   /// <summary>Holder for reflection information generated from response_appoint_society_member_entity.proto</summary>
   public static class ResponseAppointSocietyMemberEntityReflection {
@@ -37,14 +36,13 @@ namespace com.galrotra.hospital.vo.data {
       // The property names Footer and SocietyInfo must line up with field numbers 1 and 2, in that
       // order, for reflection to bind them.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntityReflection.Descriptor, global::com.galrotra.hospital.vo.data.SocietyEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::SocietyEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::com.galrotra.hospital.vo.data.ResponseAppointSocietyMemberEntity), global::com.galrotra.hospital.vo.data.ResponseAppointSocietyMemberEntity.Parser, new[]{ "Footer", "SocietyInfo" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::ResponseAppointSocietyMemberEntity), global::ResponseAppointSocietyMemberEntity.Parser, new[]{ "Footer", "SocietyInfo" }, null, null, null)
           }));
     }
     #endregion
 
   }
-}
 
 #endregion Designer generated code

@@ -4,7 +4,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
-namespace com.galrotra.hospital.vo.data {
 
   /// <summary>Holder for reflection information generated from response_recv_daily_task_reward_entity.proto</summary>
   public static class ResponseRecvDailyTaskRewardEntityReflection {
@@ -35,9 +34,9 @@ namespace com.galrotra.hospital.vo.data {
       // The property names must stay in the same order as the fields in the descriptor data,
       // because reflection pairs them by position.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntityReflection.Descriptor, global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntityReflection.Descriptor, global::com.galrotra.hospital.vo.data.DailyTaskItemEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::ResponseCommonHandleEntityReflection.Descriptor, global::DailyTaskItemEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::com.galrotra.hospital.vo.data.ResponseRecvDailyTaskRewardEntity), global::com.galrotra.hospital.vo.data.ResponseRecvDailyTaskRewardEntity.Parser, new[]{ "Footer", "CommonHandleInfo", "UpdateDailyTaskInfo" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::ResponseRecvDailyTaskRewardEntity), global::ResponseRecvDailyTaskRewardEntity.Parser, new[]{ "Footer", "CommonHandleInfo", "UpdateDailyTaskInfo" }, null, null, null)
           }));
     }
     #endregion
@@ -58,7 +57,7 @@ namespace com.galrotra.hospital.vo.data {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Index 0 because this file declares a single message type.
-      get { return global::com.galrotra.hospital.vo.data.ResponseRecvDailyTaskRewardEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::ResponseRecvDailyTaskRewardEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -86,9 +85,9 @@ namespace com.galrotra.hospital.vo.data {
 
     /// <summary>Field number for the "footer" field.</summary>
     public const int FooterFieldNumber = 1;
-    private global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity footer_;
+    private global::ResponseCommonFooterEntity footer_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity Footer {
+    public global::ResponseCommonFooterEntity Footer {
       get { return footer_; }
       // Accepts null, which clears the field; WriteTo and CalculateSize then skip it.
       set {
@@ -98,9 +97,9 @@ namespace com.galrotra.hospital.vo.data {
 
     /// <summary>Field number for the "commonHandleInfo" field.</summary>
     public const int CommonHandleInfoFieldNumber = 2;
-    private global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity commonHandleInfo_;
+    private global::ResponseCommonHandleEntity commonHandleInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity CommonHandleInfo {
+    public global::ResponseCommonHandleEntity CommonHandleInfo {
       get { return commonHandleInfo_; }
       set {
         commonHandleInfo_ = value;
@@ -109,9 +108,9 @@ namespace com.galrotra.hospital.vo.data {
 
     /// <summary>Field number for the "updateDailyTaskInfo" field.</summary>
     public const int UpdateDailyTaskInfoFieldNumber = 3;
-    private global::com.galrotra.hospital.vo.data.DailyTaskItemEntity updateDailyTaskInfo_;
+    private global::DailyTaskItemEntity updateDailyTaskInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::com.galrotra.hospital.vo.data.DailyTaskItemEntity UpdateDailyTaskInfo {
+    public global::DailyTaskItemEntity UpdateDailyTaskInfo {
       get { return updateDailyTaskInfo_; }
       set {
         updateDailyTaskInfo_ = value;
@@ -198,19 +197,19 @@ namespace com.galrotra.hospital.vo.data {
       }
       if (other.footer_ != null) {
         if (footer_ == null) {
-          Footer = new global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity();
+          Footer = new global::ResponseCommonFooterEntity();
         }
         Footer.MergeFrom(other.Footer);
       }
       if (other.commonHandleInfo_ != null) {
         if (commonHandleInfo_ == null) {
-          CommonHandleInfo = new global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity();
+          CommonHandleInfo = new global::ResponseCommonHandleEntity();
         }
         CommonHandleInfo.MergeFrom(other.CommonHandleInfo);
       }
       if (other.updateDailyTaskInfo_ != null) {
         if (updateDailyTaskInfo_ == null) {
-          UpdateDailyTaskInfo = new global::com.galrotra.hospital.vo.data.DailyTaskItemEntity();
+          UpdateDailyTaskInfo = new global::DailyTaskItemEntity();
         }
         UpdateDailyTaskInfo.MergeFrom(other.UpdateDailyTaskInfo);
       }
@@ -230,21 +229,21 @@ namespace com.galrotra.hospital.vo.data {
             // If a field appears more than once, later occurrences merge into the existing
             // instance instead of replacing it.
             if (footer_ == null) {
-              Footer = new global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity();
+              Footer = new global::ResponseCommonFooterEntity();
             }
             input.ReadMessage(Footer);
             break;
           }
           case 18: {
             if (commonHandleInfo_ == null) {
-              CommonHandleInfo = new global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity();
+              CommonHandleInfo = new global::ResponseCommonHandleEntity();
             }
             input.ReadMessage(CommonHandleInfo);
             break;
           }
           case 26: {
             if (updateDailyTaskInfo_ == null) {
-              UpdateDailyTaskInfo = new global::com.galrotra.hospital.vo.data.DailyTaskItemEntity();
+              UpdateDailyTaskInfo = new global::DailyTaskItemEntity();
             }
             input.ReadMessage(UpdateDailyTaskInfo);
             break;
@@ -257,6 +256,5 @@ namespace com.galrotra.hospital.vo.data {
 
   #endregion
 
-}
 
 #endregion Designer generated code

@@ -4,7 +4,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
-namespace com.galrotra.hospital.vo.data {
 
   /// <summary>Holder for reflection information generated from response_recv_emergency_task_reward_entity.proto</summary>
   public static class ResponseRecvEmergencyTaskRewardEntityReflection {
@@ -36,9 +35,9 @@ namespace com.galrotra.hospital.vo.data {
             "ZGF0YWIGcHJvdG8z"));
       // Names must follow the descriptor's field order, Footer as 1 through AddSpecials as 5.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntityReflection.Descriptor, global::com.galrotra.hospital.vo.data.EmergencyEntityReflection.Descriptor, global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntityReflection.Descriptor, global::com.galrotra.hospital.vo.data.DeletePatientEntityReflection.Descriptor, global::com.galrotra.hospital.vo.data.SpecialEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::EmergencyEntityReflection.Descriptor, global::ResponseCommonHandleEntityReflection.Descriptor, global::DeletePatientEntityReflection.Descriptor, global::SpecialEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::com.galrotra.hospital.vo.data.ResponseRecvEmergencyTaskRewardEntity), global::com.galrotra.hospital.vo.data.ResponseRecvEmergencyTaskRewardEntity.Parser, new[]{ "Footer", "EmergencyInfo", "CommonHandleInfo", "DeletePatientInfo", "AddSpecials" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::ResponseRecvEmergencyTaskRewardEntity), global::ResponseRecvEmergencyTaskRewardEntity.Parser, new[]{ "Footer", "EmergencyInfo", "CommonHandleInfo", "DeletePatientInfo", "AddSpecials" }, null, null, null)
           }));
     }
     #endregion
@@ -55,7 +54,7 @@ namespace com.galrotra.hospital.vo.data {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::com.galrotra.hospital.vo.data.ResponseRecvEmergencyTaskRewardEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::ResponseRecvEmergencyTaskRewardEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -85,9 +84,9 @@ namespace com.galrotra.hospital.vo.data {
 
     /// <summary>Field number for the "footer" field.</summary>
     public const int FooterFieldNumber = 1;
-    private global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity footer_;
+    private global::ResponseCommonFooterEntity footer_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity Footer {
+    public global::ResponseCommonFooterEntity Footer {
       get { return footer_; }
       set {
         footer_ = value;
@@ -96,9 +95,9 @@ namespace com.galrotra.hospital.vo.data {
 
     /// <summary>Field number for the "emergencyInfo" field.</summary>
     public const int EmergencyInfoFieldNumber = 2;
-    private global::com.galrotra.hospital.vo.data.EmergencyEntity emergencyInfo_;
+    private global::EmergencyEntity emergencyInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::com.galrotra.hospital.vo.data.EmergencyEntity EmergencyInfo {
+    public global::EmergencyEntity EmergencyInfo {
       get { return emergencyInfo_; }
       set {
         emergencyInfo_ = value;
@@ -107,9 +106,9 @@ namespace com.galrotra.hospital.vo.data {
 
     /// <summary>Field number for the "commonHandleInfo" field.</summary>
     public const int CommonHandleInfoFieldNumber = 3;
-    private global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity commonHandleInfo_;
+    private global::ResponseCommonHandleEntity commonHandleInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity CommonHandleInfo {
+    public global::ResponseCommonHandleEntity CommonHandleInfo {
       get { return commonHandleInfo_; }
       set {
         commonHandleInfo_ = value;
@@ -122,15 +121,15 @@ namespace com.galrotra.hospital.vo.data {
     /// 34 is (4 &lt;&lt; 3) | 2, meaning field 4, length-delimited. It must match the case label in
     /// MergeFrom.
     /// </summary>
-    private static readonly pb::FieldCodec<global::com.galrotra.hospital.vo.data.DeletePatientEntity> _repeated_deletePatientInfo_codec
-        = pb::FieldCodec.ForMessage(34, global::com.galrotra.hospital.vo.data.DeletePatientEntity.Parser);
+    private static readonly pb::FieldCodec<global::DeletePatientEntity> _repeated_deletePatientInfo_codec
+        = pb::FieldCodec.ForMessage(34, global::DeletePatientEntity.Parser);
     /// <summary>
     /// Readonly and never null, so Equals, GetHashCode, WriteTo and MergeFrom use it without a null
     /// check. Callers change its contents, never the reference.
     /// </summary>
-    private readonly pbc::RepeatedField<global::com.galrotra.hospital.vo.data.DeletePatientEntity> deletePatientInfo_ = new pbc::RepeatedField<global::com.galrotra.hospital.vo.data.DeletePatientEntity>();
+    private readonly pbc::RepeatedField<global::DeletePatientEntity> deletePatientInfo_ = new pbc::RepeatedField<global::DeletePatientEntity>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::com.galrotra.hospital.vo.data.DeletePatientEntity> DeletePatientInfo {
+    public pbc::RepeatedField<global::DeletePatientEntity> DeletePatientInfo {
       get { return deletePatientInfo_; }
     }
 
@@ -139,11 +138,11 @@ namespace com.galrotra.hospital.vo.data {
     /// <summary>
     /// 42 is (5 &lt;&lt; 3) | 2, meaning field 5, length-delimited.
     /// </summary>
-    private static readonly pb::FieldCodec<global::com.galrotra.hospital.vo.data.SpecialEntity> _repeated_addSpecials_codec
-        = pb::FieldCodec.ForMessage(42, global::com.galrotra.hospital.vo.data.SpecialEntity.Parser);
-    private readonly pbc::RepeatedField<global::com.galrotra.hospital.vo.data.SpecialEntity> addSpecials_ = new pbc::RepeatedField<global::com.galrotra.hospital.vo.data.SpecialEntity>();
+    private static readonly pb::FieldCodec<global::SpecialEntity> _repeated_addSpecials_codec
+        = pb::FieldCodec.ForMessage(42, global::SpecialEntity.Parser);
+    private readonly pbc::RepeatedField<global::SpecialEntity> addSpecials_ = new pbc::RepeatedField<global::SpecialEntity>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::com.galrotra.hospital.vo.data.SpecialEntity> AddSpecials {
+    public pbc::RepeatedField<global::SpecialEntity> AddSpecials {
       get { return addSpecials_; }
     }
 
@@ -237,19 +236,19 @@ namespace com.galrotra.hospital.vo.data {
       }
       if (other.footer_ != null) {
         if (footer_ == null) {
-          Footer = new global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity();
+          Footer = new global::ResponseCommonFooterEntity();
         }
         Footer.MergeFrom(other.Footer);
       }
       if (other.emergencyInfo_ != null) {
         if (emergencyInfo_ == null) {
-          EmergencyInfo = new global::com.galrotra.hospital.vo.data.EmergencyEntity();
+          EmergencyInfo = new global::EmergencyEntity();
         }
         EmergencyInfo.MergeFrom(other.EmergencyInfo);
       }
       if (other.commonHandleInfo_ != null) {
         if (commonHandleInfo_ == null) {
-          CommonHandleInfo = new global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity();
+          CommonHandleInfo = new global::ResponseCommonHandleEntity();
         }
         CommonHandleInfo.MergeFrom(other.CommonHandleInfo);
       }
@@ -269,7 +268,7 @@ namespace com.galrotra.hospital.vo.data {
             break;
           case 10: {
             if (footer_ == null) {
-              Footer = new global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity();
+              Footer = new global::ResponseCommonFooterEntity();
             }
             input.ReadMessage(Footer);
             break;
@@ -277,14 +276,14 @@ namespace com.galrotra.hospital.vo.data {
           case 18: {
             // Repeated occurrences of a single-valued field merge into one instance.
             if (emergencyInfo_ == null) {
-              EmergencyInfo = new global::com.galrotra.hospital.vo.data.EmergencyEntity();
+              EmergencyInfo = new global::EmergencyEntity();
             }
             input.ReadMessage(EmergencyInfo);
             break;
           }
           case 26: {
             if (commonHandleInfo_ == null) {
-              CommonHandleInfo = new global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity();
+              CommonHandleInfo = new global::ResponseCommonHandleEntity();
             }
             input.ReadMessage(CommonHandleInfo);
             break;
@@ -306,6 +305,5 @@ namespace com.galrotra.hospital.vo.data {
 
   #endregion
 
-}
 
 #endregion Designer generated code

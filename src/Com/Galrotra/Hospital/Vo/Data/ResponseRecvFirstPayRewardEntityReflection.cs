@@ -4,7 +4,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
-namespace com.galrotra.hospital.vo.data {
 
   /// <summary>Holder for reflection information generated from response_recv_first_pay_reward_entity.proto</summary>
   public static class ResponseRecvFirstPayRewardEntityReflection {
@@ -33,13 +32,12 @@ namespace com.galrotra.hospital.vo.data {
       // The name order Footer, CommonHandleInfo, FirstPayStatus must match the field order in the
       // descriptor data, because reflection pairs them by position.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntityReflection.Descriptor, global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::ResponseCommonHandleEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::com.galrotra.hospital.vo.data.ResponseRecvFirstPayRewardEntity), global::com.galrotra.hospital.vo.data.ResponseRecvFirstPayRewardEntity.Parser, new[]{ "Footer", "CommonHandleInfo", "FirstPayStatus" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::ResponseRecvFirstPayRewardEntity), global::ResponseRecvFirstPayRewardEntity.Parser, new[]{ "Footer", "CommonHandleInfo", "FirstPayStatus" }, null, null, null)
           }));
     }
     #endregion
   }
-}
 
 #endregion Designer generated code

@@ -9,7 +9,6 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 using Google.Protobuf.WellKnownTypes;
-namespace com.galrotra.hospital.vo.data {
 
   /// <summary>Holder for reflection information generated from response_apply_join_society_entity.proto</summary>
   public static class ResponseApplyJoinSocietyEntityReflection {
@@ -39,9 +38,9 @@ namespace com.galrotra.hospital.vo.data {
       // The footer and handle descriptors are passed as dependencies, so their reflection classes
       // initialize first; the order of field names must match the field numbers 1 to 5.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntityReflection.Descriptor, global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::ResponseCommonHandleEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::com.galrotra.hospital.vo.data.ResponseApplyJoinSocietyEntity), global::com.galrotra.hospital.vo.data.ResponseApplyJoinSocietyEntity.Parser, new[]{ "Footer", "SocietyId", "Applys", "IsJoin", "CommonHandleInfo" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::ResponseApplyJoinSocietyEntity), global::ResponseApplyJoinSocietyEntity.Parser, new[]{ "Footer", "SocietyId", "Applys", "IsJoin", "CommonHandleInfo" }, null, null, null)
           }));
     }
     #endregion
@@ -60,7 +59,7 @@ namespace com.galrotra.hospital.vo.data {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Index 0 is valid because this file declares only one message.
-      get { return global::com.galrotra.hospital.vo.data.ResponseApplyJoinSocietyEntityReflection.Descriptor.MessageTypes[0]; }
+      get { return global::ResponseApplyJoinSocietyEntityReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -89,9 +88,9 @@ namespace com.galrotra.hospital.vo.data {
 
     /// <summary>Field number for the "footer" field.</summary>
     public const int FooterFieldNumber = 1;
-    private global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity footer_;
+    private global::ResponseCommonFooterEntity footer_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity Footer {
+    public global::ResponseCommonFooterEntity Footer {
       get { return footer_; }
       set {
         footer_ = value;
@@ -139,9 +138,9 @@ namespace com.galrotra.hospital.vo.data {
 
     /// <summary>Field number for the "commonHandleInfo" field.</summary>
     public const int CommonHandleInfoFieldNumber = 5;
-    private global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity commonHandleInfo_;
+    private global::ResponseCommonHandleEntity commonHandleInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity CommonHandleInfo {
+    public global::ResponseCommonHandleEntity CommonHandleInfo {
       get { return commonHandleInfo_; }
       set {
         commonHandleInfo_ = value;
@@ -242,7 +241,7 @@ namespace com.galrotra.hospital.vo.data {
       }
       if (other.footer_ != null) {
         if (footer_ == null) {
-          Footer = new global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity();
+          Footer = new global::ResponseCommonFooterEntity();
         }
         Footer.MergeFrom(other.Footer);
       }
@@ -258,7 +257,7 @@ namespace com.galrotra.hospital.vo.data {
       }
       if (other.commonHandleInfo_ != null) {
         if (commonHandleInfo_ == null) {
-          CommonHandleInfo = new global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity();
+          CommonHandleInfo = new global::ResponseCommonHandleEntity();
         }
         CommonHandleInfo.MergeFrom(other.CommonHandleInfo);
       }
@@ -274,7 +273,7 @@ namespace com.galrotra.hospital.vo.data {
             break;
           case 10: {
             if (footer_ == null) {
-              Footer = new global::com.galrotra.hospital.vo.data.ResponseCommonFooterEntity();
+              Footer = new global::ResponseCommonFooterEntity();
             }
             input.ReadMessage(footer_);
             break;
@@ -296,7 +295,7 @@ namespace com.galrotra.hospital.vo.data {
           }
           case 42: {
             if (commonHandleInfo_ == null) {
-              CommonHandleInfo = new global::com.galrotra.hospital.vo.data.ResponseCommonHandleEntity();
+              CommonHandleInfo = new global::ResponseCommonHandleEntity();
             }
             input.ReadMessage(commonHandleInfo_);
             break;
@@ -309,6 +308,5 @@ namespace com.galrotra.hospital.vo.data {
 
   #endregion
 
-}
 
 #endregion Designer generated code

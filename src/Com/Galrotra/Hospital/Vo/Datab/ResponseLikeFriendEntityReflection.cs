@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Com.Galrotra.Hospital.Vo.Datab {
 
   /// <summary>Holder for reflection information generated from response_like_friend_entity.proto</summary>
   public static class ResponseLikeFriendEntityReflection {
@@ -35,14 +34,13 @@ namespace Com.Galrotra.Hospital.Vo.Datab {
       // The dependency descriptors must be listed in the same order as the imports inside the
       // descriptor data, or building the descriptor fails.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Com.Galrotra.Hospital.Vo.Datab.ResponseCommonFooterEntityReflection.Descriptor, global::Com.Galrotra.Hospital.Vo.Datab.ResponseCommonHandleEntityReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::ResponseCommonFooterEntityReflection.Descriptor, global::ResponseCommonHandleEntityReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Galrotra.Hospital.Vo.Datab.ResponseLikeFriendEntity), global::Com.Galrotra.Hospital.Vo.Datab.ResponseLikeFriendEntity.Parser, new[]{ "Footer", "HasLikedToday", "CommonHandleInfo" }, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::ResponseLikeFriendEntity), global::ResponseLikeFriendEntity.Parser, new[]{ "Footer", "HasLikedToday", "CommonHandleInfo" }, null, null, null, null)
           }));
     }
     #endregion
 
   }
-}
 
 #endregion Designer generated code

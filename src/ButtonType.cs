@@ -1,0 +1,9 @@
+/// <summary>
+/// Kind of button, which picks its click sound.
+/// </summary>
+public enum ButtonType
+{
+    Button,
+    Close,
+    Reward
+}

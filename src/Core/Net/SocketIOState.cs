@@ -1,0 +1,12 @@
+namespace Core.Net
+{
+    /// <summary>
+    /// Where a DorberioSocket's connection stands.
+    /// </summary>
+    public enum SocketIOState
+    {
+        Connecting,
+        Conneced,
+        Exception,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Core.Tweens
+{
+	/// <summary>
+	/// Animation settings with a completion event.
+	/// </summary>
+	public interface IAnimationCallback
+	{
+	}
+}

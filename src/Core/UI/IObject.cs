@@ -1,0 +1,9 @@
+namespace Core.UI
+{
+	/// <summary>
+	/// An object known by an instance id.
+	/// </summary>
+	public interface IObject
+	{
+	}
+}

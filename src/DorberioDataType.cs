@@ -1,0 +1,9 @@
+/// <summary>
+/// Format of a local data file.
+/// </summary>
+public enum DorberioDataType
+{
+    Protobuf,
+    JSON,
+    Text
+}

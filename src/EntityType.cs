@@ -1,0 +1,6 @@
+/// <summary>
+/// Kind of a map entity; no value is named by the code.
+/// </summary>
+public enum EntityType
+{
+}

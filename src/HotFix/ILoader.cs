@@ -1,0 +1,9 @@
+namespace HotFix
+{
+    /// <summary>
+    /// 加载任务
+    /// </summary>
+    public interface ILoader
+    {
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Where a hot key is in its press.
+/// </summary>
+public enum HotKeyPhase
+{
+    NONE,
+    KEY_DOWN,
+    KEY_UP,
+}

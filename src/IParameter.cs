@@ -1,0 +1,6 @@
+/// <summary>
+/// Marker interface; no member is called through it.
+/// </summary>
+public interface IParameter
+{
+}

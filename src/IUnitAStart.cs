@@ -1,0 +1,6 @@
+/// <summary>
+/// Marks a unit visual or mover; no member is called through it.
+/// </summary>
+public interface IUnitAStart
+{
+}

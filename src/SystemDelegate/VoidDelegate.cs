@@ -1,0 +1,7 @@
+namespace SystemDelegate
+{
+    /// <summary>
+    /// A callback with no arguments and no result.
+    /// </summary>
+    public delegate void VoidDelegate();
+}

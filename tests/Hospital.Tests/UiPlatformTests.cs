@@ -1,0 +1,86 @@
+using System;
+using System.IO;
+using Core.Tweens;
+using UnityEngine;
+using Xunit;
+
+namespace Hospital.Tests
+{
+    // Tweens and local data, run on the engine stand-in with the Resources of src/ and a persistent
+    // folder of the test class.
+    public class UiPlatformTests : IClassFixture<UiPlatformTests.Folder>
+    {
+        // A persistent folder for the class, removed after its last test.
+        public class Folder : IDisposable
+        {
+            public readonly string path = Path.Combine(Path.GetTempPath(), "ui-tests-" + Guid.NewGuid().ToString("N"));
+
+            public void Dispose()
+            {
+                if (Directory.Exists(path))
+                    Directory.Delete(path, true);
+            }
+        }
+
+        private readonly string persistent;
+
+        public UiPlatformTests(Folder folder)
+        {
+            persistent = folder.path;
+            UseFolders(persistent);
+        }
+
+        // Points the stand-in at src/Resources and at the given persistent folder.
+        internal static void UseFolders(string persistent)
+        {
+            string dir = AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "src", "Resources")))
+                dir = Path.GetDirectoryName(dir);
+            EngineLoop.ResourcesPath = Path.Combine(dir, "src", "Resources");
+            Directory.CreateDirectory(persistent);
+            EngineLoop.SetPaths(Path.Combine(persistent, "Data"), persistent, Path.Combine(persistent, "StreamingAssets"));
+        }
+
+        // A Core.Tweens tween driven by the frame loop: half way it is between its ends, at the end
+        // it sits on its target and switches itself off.
+        [Fact]
+        public void TransformAnimationMovesItsTargetToTheEndOverFrames()
+        {
+            var go = new GameObject("mover");
+            TransformAnimation anim = go.AddComponent<TransformAnimation>();
+            anim.scale.target = null;
+            anim.position.target = go.transform;
+            anim.position.from = Vector3.zero;
+            anim.position.to = new Vector3(10f, 4f, 0f);
+            anim.position.duration = 1f;
+
+            anim.Begin(false);
+            for (int i = 0; i < 30; i++) EngineLoop.RunFrame();
+            float x = go.transform.localPosition.x;
+            Assert.InRange(x, 0.5f, 9.5f);
+            Assert.False(anim.Complete);
+
+            for (int i = 0; i < 60; i++) EngineLoop.RunFrame();
+            Assert.Equal(new Vector3(10f, 4f, 0f), go.transform.localPosition);
+            Assert.True(anim.Complete);
+            Assert.False(anim.enabled);
+        }
+
+        // Local data: a message and a text go to the persistent folder and come back; a file that is
+        // in neither that folder nor Resources gives null.
+        [Fact]
+        public void DorberioDataManagerWritesAndReadsBackAMessageAndAText()
+        {
+            DorberioDataManager data = DorberioDataManager.GetInstance();
+            var sent = new StoreGoodEntity { Id = 7, Name = "gems", Price = 600 };
+
+            data.WriteData("good", sent);
+            data.WriteData("note", "hello", DorberioDataManager.CONFIG_FILE_FORMAT, DorberioDataType.Text);
+
+            Assert.Equal(sent, data.LoadData<StoreGoodEntity>("good", StoreGoodEntity.Parser));
+            Assert.Equal("hello", data.LoadData<string>("note", DorberioDataManager.CONFIG_FILE_FORMAT, DorberioDataType.Text));
+            Assert.True(File.Exists(Path.Combine(persistent, "Config", "note.json")));
+            Assert.Null(data.LoadData<string>("missing", DorberioDataManager.CONFIG_FILE_FORMAT, DorberioDataType.Text));
+        }
+    }
+}
