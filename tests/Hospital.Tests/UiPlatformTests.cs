@@ -6,11 +6,18 @@ using Xunit;
 
 namespace Hospital.Tests
 {
-    // Tweens and local data, run on the engine stand-in with the Resources of src/ and a persistent
-    // folder of the test class.
-    public class UiPlatformTests : IClassFixture<UiPlatformTests.Folder>
+    // The UI and platform tests share the engine stand-in's paths, so they run one after another.
+    [CollectionDefinition("UiPlatform")]
+    public class UiPlatformCollection : ICollectionFixture<UiPlatformTests.Folder>
     {
-        // A persistent folder for the class, removed after its last test.
+    }
+
+    // Tweens and local data, run on the engine stand-in with the Resources of src/ and a persistent
+    // folder of the UI and platform tests.
+    [Collection("UiPlatform")]
+    public class UiPlatformTests
+    {
+        // The persistent folder, removed after the last test.
         public class Folder : IDisposable
         {
             public readonly string path = Path.Combine(Path.GetTempPath(), "ui-tests-" + Guid.NewGuid().ToString("N"));

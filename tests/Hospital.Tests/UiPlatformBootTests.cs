@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using Newtonsoft.Json.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Hospital.Tests
+{
+    // The boot's window and the platform SDK glue, on the engine stand-in (see UiPlatformTests).
+    [Collection("UiPlatform")]
+    public class UiPlatformBootTests
+    {
+        public UiPlatformBootTests(UiPlatformTests.Folder folder)
+        {
+            UiPlatformTests.UseFolders(folder.path);
+        }
+
+        // A native SDK that keeps what it is handed.
+        private class RecordingSdk : MobileDummySDK, MobileSDKInterface
+        {
+            public readonly List<KeyValuePair<int, string>> stats = new List<KeyValuePair<int, string>>();
+
+            void MobileSDKInterface.Stat(int sdkType, string content)
+            {
+                stats.Add(new KeyValuePair<int, string>(sdkType, content));
+            }
+        }
+
+        private static void UseSdk(MobileSDKInterface sdk)
+        {
+            typeof(MobileSDK).GetField("sdk_", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, sdk);
+        }
+
+        // Boot steps 2 and 17: the hotfix window is built from Resources/windows/UIWinHotfix, its
+        // bar and label follow InitializeProgress frame by frame, and closing it removes it.
+        [Fact]
+        public void HotfixWindowOpensFromItsPrefabShowsTheProgressAndCloses()
+        {
+            new GameObject("UIManager").AddComponent<UIManager>();
+            InitializeProgress.progress = 0.5f;
+            InitializeProgress.title = "download";
+
+            new InitializeHotfixWindowOpen().OnAction(null);
+            UIWindow window = UIManager.I.win.GetWindowByName(21) as UIWindow;
+            Assert.NotNull(window);
+            for (int i = 0; i < 150; i++)
+            {
+                EngineLoop.RunFrame();
+                InitializeApplicationSectionManager.onUpdate();
+            }
+
+            Assert.Equal(0.5f, window.childs.Find(0).GetComponent<Slider>().value, 3);
+            Assert.Equal("50%", window.childs.Find(1).GetComponent<Text>().text);
+            Assert.Equal("download", window.childs.Find(2).GetComponent<Text>().text);
+            GameObject view = window.gameObject;
+
+            new InitializeHotfixWindowClose().OnAction(null);
+            EngineLoop.RunFrame();
+            Assert.Null(UIManager.I.win.GetWindowByName(21));
+            Assert.True(view == null);
+            Assert.Null(InitializeApplicationSectionManager.onUpdate);
+        }
+
+        [Fact]
+        public void StatManagerHandsTheRoleDataToTheSdkAsJson()
+        {
+            var sdk = new RecordingSdk();
+            UseSdk(sdk);
+            VersionInfo.AccountID = "acc-1";
+
+            StatManager.GetInstance().OnStat(new StatData
+            {
+                StatType = SdkType.StatCreateRole,
+                GpId = "gp-7",
+                Level = 3,
+                ArenaId = 2,
+                CreateTime = 1700000000,
+                ItemPrice = 6f,
+            });
+
+            KeyValuePair<int, string> stat = Assert.Single(sdk.stats);
+            Assert.Equal(SdkType.StatCreateRole, stat.Key);
+            JObject json = JObject.Parse(stat.Value);
+            Assert.Equal("acc-1", (string)json["loginId"]);
+            Assert.Equal(2, (int)json["serverId"]);
+            Assert.Equal("", (string)json["serverName"]);
+            Assert.Equal("gp-7", (string)json["roleId"]);
+            Assert.Equal("", (string)json["roleName"]);
+            Assert.Equal(3, (int)json["roleLevel"]);
+            Assert.Equal("1700000000", (string)json["roleCTime"]);
+            Assert.Equal("", (string)json["orderNo"]);
+            Assert.Equal(6d, (double)json["price"]);
+            Assert.Equal("", (string)json["orderItem"]);
+        }
+
+        // With the editor SDK a payment goes nowhere: no success notice reaches the game.
+        [Fact]
+        public void PayWithTheDummySdkPaysNothing()
+        {
+            MobileSDK.Init();
+            var handler = new GameObject("sdk").AddComponent<MobileSDKPlatformMsgHandler>();
+            var log = new List<string>();
+            Action<LogType, string> onLog = (type, text) => log.Add(text);
+            Debug.logMessageReceived += onLog;
+            try
+            {
+                GamePlatform.GetInstance().Pay(new StatData { Iap = "gem_60", OrderNo = "o-1", ItemPrice = 6f });
+                for (int i = 0; i < 5; i++) EngineLoop.RunFrame();
+            }
+            finally
+            {
+                Debug.logMessageReceived -= onLog;
+            }
+            Assert.DoesNotContain(log, l => l.Contains("PaySuccessNotification"));
+        }
+
+        // ProjectSettings in Resources is the build without a third-party SDK: account login needs
+        // no SDK and finishes at once, while the editor SDK itself stays logged out.
+        [Fact]
+        public void WithoutAThirdPartySdkAccountLoginFinishesAtOnce()
+        {
+            MobileSDK.Init();
+            int finished = 0;
+            Action onFinish = () => finished++;
+            GlobalEvent.onAccountLoginFinish += onFinish;
+            try
+            {
+                GamePlatform.GetInstance().Login();
+            }
+            finally
+            {
+                GlobalEvent.onAccountLoginFinish -= onFinish;
+            }
+            Assert.Equal(1, finished);
+            Assert.True(GamePlatform.GetInstance().IsLogined());
+            Assert.False(MobileSDK.IsLogined());
+        }
+
+        [Fact]
+        public void DefaultsSavedToThePersistentFolderLoadBack()
+        {
+            Defaults defaults = Defaults.Load();
+            defaults.size.row = 99;
+            Directory.CreateDirectory(ProjectSettings.Hotfix.GetAssetBunldePersistentDataPath());
+
+            defaults.ToPersistentDisk();
+
+            Assert.Equal(99, Defaults.Load().size.row);
+        }
+    }
+}
