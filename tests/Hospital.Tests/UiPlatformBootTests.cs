@@ -10,8 +10,8 @@ using Xunit;
 namespace Hospital.Tests
 {
     // The boot's window and the platform SDK glue, on the engine stand-in (see UiPlatformTests).
-    [Collection("UiPlatform")]
-    public class UiPlatformBootTests
+    [Collection("Engine")]
+    public class UiPlatformBootTests : IClassFixture<UiPlatformTests.Folder>
     {
         public UiPlatformBootTests(UiPlatformTests.Folder folder)
         {
@@ -40,6 +40,7 @@ namespace Hospital.Tests
         public void HotfixWindowOpensFromItsPrefabShowsTheProgressAndCloses()
         {
             new GameObject("UIManager").AddComponent<UIManager>();
+            InitializeApplicationSectionManager.onUpdate = null;
             InitializeProgress.progress = 0.5f;
             InitializeProgress.title = "download";
 
@@ -64,6 +65,8 @@ namespace Hospital.Tests
             Assert.Null(InitializeApplicationSectionManager.onUpdate);
         }
 
+        // A stat goes to the native SDK as the JSON of the role data StatManager builds (null
+        // strings sent as "").
         [Fact]
         public void StatManagerHandsTheRoleDataToTheSdkAsJson()
         {
@@ -101,7 +104,7 @@ namespace Hospital.Tests
         public void PayWithTheDummySdkPaysNothing()
         {
             MobileSDK.Init();
-            var handler = new GameObject("sdk").AddComponent<MobileSDKPlatformMsgHandler>();
+            new GameObject("sdk").AddComponent<MobileSDKPlatformMsgHandler>();
             var log = new List<string>();
             Action<LogType, string> onLog = (type, text) => log.Add(text);
             Debug.logMessageReceived += onLog;
@@ -115,6 +118,28 @@ namespace Hospital.Tests
                 Debug.logMessageReceived -= onLog;
             }
             Assert.DoesNotContain(log, l => l.Contains("PaySuccessNotification"));
+        }
+
+        // The window id table comes from its hotfix bundle (hotfix/common/configs/uiidallocation):
+        // 21 is the hotfix window.
+        [Fact]
+        public void WindowIdsComeFromTheTableInTheHotfixBundle()
+        {
+            string bundle = HotFix.BaseJob.GetPath("common/configs/uiidallocation");
+            Directory.CreateDirectory(bundle);
+            string table = Path.Combine(UiPlatformTests.Repo(), "hotfix", "common", "configs", "uiidallocation", "UIIDAllocation.asset");
+            File.Copy(table, Path.Combine(bundle, "UIIDAllocation.asset"), true);
+            LoadMgr.Manifest = new AssetBundleManifest();
+            try
+            {
+                Assert.Equal("UIWinHotfix", Core.UI.UIIDAllocation.Get(21));
+                Assert.Equal(67, Core.UI.UIIDAllocation.GetID("UIWinCloud"));
+            }
+            finally
+            {
+                LoadMgr.Clean();
+                Directory.Delete(bundle, true);
+            }
         }
 
         // ProjectSettings in Resources is the build without a third-party SDK: account login needs
@@ -139,10 +164,13 @@ namespace Hospital.Tests
             Assert.False(MobileSDK.IsLogined());
         }
 
+        // Defaults come from Resources/defaults until a copy is saved in the persistent folder; then
+        // that copy loads.
         [Fact]
         public void DefaultsSavedToThePersistentFolderLoadBack()
         {
             Defaults defaults = Defaults.Load();
+            Assert.NotEqual(99, defaults.size.row);
             defaults.size.row = 99;
             Directory.CreateDirectory(ProjectSettings.Hotfix.GetAssetBunldePersistentDataPath());
 

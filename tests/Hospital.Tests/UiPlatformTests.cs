@@ -1,21 +1,16 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using Core.Tweens;
 using UnityEngine;
 using Xunit;
 
 namespace Hospital.Tests
 {
-    // The UI and platform tests share the engine stand-in's paths, so they run one after another.
-    [CollectionDefinition("UiPlatform")]
-    public class UiPlatformCollection : ICollectionFixture<UiPlatformTests.Folder>
-    {
-    }
-
     // Tweens and local data, run on the engine stand-in with the Resources of src/ and a persistent
-    // folder of the UI and platform tests.
-    [Collection("UiPlatform")]
-    public class UiPlatformTests
+    // folder of the test class.
+    [Collection("Engine")]
+    public class UiPlatformTests : IClassFixture<UiPlatformTests.Folder>
     {
         // The persistent folder, removed after the last test.
         public class Folder : IDisposable
@@ -40,12 +35,14 @@ namespace Hospital.Tests
         // Points the stand-in at src/Resources and at the given persistent folder.
         internal static void UseFolders(string persistent)
         {
-            string dir = AppContext.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "src", "Resources")))
-                dir = Path.GetDirectoryName(dir);
-            EngineLoop.ResourcesPath = Path.Combine(dir, "src", "Resources");
+            EngineLoop.ResourcesPath = Path.Combine(Repo(), "src", "Resources");
             Directory.CreateDirectory(persistent);
             EngineLoop.SetPaths(Path.Combine(persistent, "Data"), persistent, Path.Combine(persistent, "StreamingAssets"));
+        }
+
+        internal static string Repo([CallerFilePath] string file = "")
+        {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
         }
 
         // A Core.Tweens tween driven by the frame loop: half way it is between its ends, at the end

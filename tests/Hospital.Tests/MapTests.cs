@@ -1,0 +1,422 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using Xunit;
+
+namespace Hospital.Tests
+{
+    /// <summary>
+    /// The hospital map as the game scene joins it: config tables from the shipped bundle, the map
+    /// made like InitializeVirtualDataInsertGame and GameRunningHandler.Start make it, then a small
+    /// profile (plot with walls, a hall door, a room with its door, a reception unit) built by
+    /// Collector. The art the map draws with (part models, wall sprites) is handed to the game's own
+    /// ObjectPool and AtlasMgr, since no art ships.
+    /// </summary>
+    [Collection("Engine")]
+    public partial class MapTests
+    {
+        // Hall plot rows 254..265, columns 244..255; a 4x4 room at rows RR..RR+3, columns
+        // RC..RC+3 in it. Floor tiles are 2x2 cells on even rows and columns.
+        const int R0 = 254, R1 = 265, C0 = 244, C1 = 255;
+        const int RR = R0 + 2, RC = C0 + 2;
+        const int HallWall = 20001, RoomWall = 20101;
+
+        static string Repo([CallerFilePath] string file = "")
+        {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
+        }
+
+        static bool s_Scene;
+
+        /// <summary>
+        /// The game scene, made once: tables, map, players, draw root, cell meshes, the searchers'
+        /// grid, the map draw slices and GameMgr's operations and systems. Each test then builds
+        /// the hospital anew from the profile, as going back home does.
+        /// </summary>
+        static void NewScene()
+        {
+            if (s_Scene)
+                return;
+            s_Scene = true;
+            EngineLoop.Reset();
+            string repo = Repo();
+            EngineLoop.ResourcesPath = Path.Combine(repo, "src", "Resources");
+            AssetBundle bundle = AssetBundle.LoadFromFile(Path.Combine(repo, "hotfix", "common", "configs", "configs"));
+            XmlMgr.Inst = bundle.LoadAsset("configs", typeof(XmlMgr)) as XmlMgr;
+            XmlMgr.Inst.Initialize();
+            bundle.Unload(false);
+            RegisterWallSprites();
+            PoolModels(29002, 4);
+            PoolModels(20201, 2);
+            PoolModels(20301, 2);
+
+            RealtimeData.Map = new Map();
+            RealtimeData.Main = new Player();
+            RealtimeData.Other = new Player();
+            RealtimeData.Current = RealtimeData.Main;
+            Defaults defaults = Defaults.Load();
+            RealtimeData.Size = defaults.size;
+            RealtimeData.Round = defaults.round;
+            Game.Operation.Cache.Init(RealtimeData.Size.row, RealtimeData.Size.coloum);
+            RealtimeData.platform = RealtimeData.RunPlatform.APP;
+
+            new GameObject("ui").AddComponent<UIManager>();
+            new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
+            RealtimeData.Camera = new GameObject("Main Camera").AddComponent<Camera>();
+            Creator.CreatorMap(RealtimeData.Map);
+            // The scene's area mask object, with the renderer and materials it is wired to.
+            var areaMask = new GameObject("areaMask");
+            RealtimeData.areaRender = areaMask.AddComponent<AreaMaskRender>();
+            RealtimeData.areaRender.filter_grass = areaMask.AddComponent<MeshFilter>();
+            RealtimeData.areaRender.render_grass = areaMask.AddComponent<MeshRenderer>();
+            RealtimeData.areaRender.maskMat = new Material(Shader.Find("Unlit/Transparent"));
+            RealtimeData.areaRender.lineMaterial = new Material(Shader.Find("Unlit/Transparent"));
+            GameMgr.DrawRoot = new GameObject("__drawroot").transform;
+            Creator.CreatorMapCellMeshs(RealtimeData.Map);
+            Game.AI.AStar.Init(RealtimeData.Size.row, RealtimeData.Size.coloum);
+            GameMgr.MapDraw.Initialize(GameMgr.DrawRoot, null, new Material(Shader.Find("Unlit/Transparent Colored")), true);
+            GameMgr.Init();
+        }
+
+        /// <summary>
+        /// The wall skins' sprites (display prefab + "_" + side), as the "units" atlas holds them.
+        /// </summary>
+        static void RegisterWallSprites()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "map-tests-units-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            int n = 0;
+            foreach (int wall in new[] { HallWall, RoomWall })
+                foreach (int side in new[] { 1, 2, 4, 8 })
+                {
+                    string name = XmlMgr.Inst.displays.GetDataById(XmlMgr.Inst.props.GetDataById(wall).display).prefab + "_" + side;
+                    File.WriteAllText(Path.Combine(dir, "wall" + n++ + ".asset"), "{\"$type\": \"Sprite\", \"name\": \"" + name + "\"}");
+                }
+            AtlasMgr.AddAssetbundleLoadedCallback("common/atlas/units", AssetBundle.LoadFromFile(dir));
+        }
+
+        /// <summary>
+        /// Models of a part (its display prefab + "_" + rotation), in the pool the collector takes
+        /// models from.
+        /// </summary>
+        static void PoolModels(int partId, int count)
+        {
+            string prefab = XmlMgr.Inst.displays.GetDataById(partId * 10 + 1).prefab;
+            for (int rotate = 1; rotate <= 4; rotate++)
+                for (int i = 0; i < count; i++)
+                    ObjectPool.Push(prefab + "_" + rotate, new GameObject(prefab));
+        }
+
+        /// <summary>
+        /// Packed cell of the map's save format: row, column, wall index; floor in the second int.
+        /// </summary>
+        static int Packed(int r, int c, int wIndex)
+        {
+            return r << 22 | c << 13 | wIndex << 1;
+        }
+
+        /// <summary>
+        /// Wall index of a cell of the rectangle r0..r1 x c0..c1: 15 inside, edge sides closed.
+        /// </summary>
+        static int WallIndex(int r, int c, int r0, int r1, int c0, int c1)
+        {
+            int w = 15;
+            if (r == r0) w &= ~12;
+            if (c == c0) w &= ~10;
+            if (r == r1) w &= ~3;
+            if (c == c1) w &= ~5;
+            return w;
+        }
+
+        static int Coordinate(int r, int c, int rotate)
+        {
+            return Tool.Combine(r, c, rotate, 0);
+        }
+
+        /// <summary>
+        /// The small hospital: a 12x12 hall with a door in its first row, a 4x4 room with a door and
+        /// a reception desk, and a reception desk in the hall.
+        /// </summary>
+        static ResponseGetGameProfileEntity Profile()
+        {
+            var profile = new ResponseGetGameProfileEntity();
+            profile.MapInfo = new MapEntity();
+            profile.MapInfo.WallId = HallWall;
+            profile.MapInfo.Doors.Add(Coordinate(R0, C0 + 4, 0));
+            var plots = new Dictionary<int, MapPlotEntity>();
+            for (int r = R0; r <= R1; r++)
+                for (int c = C0; c <= C1; c++)
+                {
+                    int id = r / 8 + c / 8 * 64;
+                    if (!plots.ContainsKey(id))
+                        plots[id] = new MapPlotEntity { Id = id };
+                    plots[id].Plots.Add(Packed(r, c, WallIndex(r, c, R0, R1, C0, C1)));
+                    plots[id].Plots.Add(251 << 22);
+                }
+            foreach (var kv in plots)
+                profile.MapInfo.PlotInfo.Add(kv.Key, kv.Value);
+
+            var room = new RoomEntity { RoomId = "room-1", Type = 29002, WallId = RoomWall };
+            for (int r = RR; r <= RR + 3; r++)
+                for (int c = RC; c <= RC + 3; c++)
+                    room.Plots.Add(Packed(r, c, WallIndex(r, c, RR, RR + 3, RC, RC + 3)));
+            room.Doors.Add(Coordinate(RR, RC + 1, 0));
+            profile.RoomInfo.Add(room);
+
+            profile.BuildingInfo.Add(new BuildingEntity { BuildingId = "desk-room", ConfigId = 2900201, Coordinate = Coordinate(RR + 2, RC + 2, 0), RoomId = "room-1" });
+            profile.BuildingInfo.Add(new BuildingEntity { BuildingId = "desk-hall", ConfigId = 2900201, Coordinate = Coordinate(R0 + 6, C0 + 6, 0) });
+            return profile;
+        }
+
+        /// <summary>
+        /// Builds the profile the way login does and runs frames until the creation coroutine ends.
+        /// </summary>
+        static void BuildHome(ResponseGetGameProfileEntity profile)
+        {
+            GameMgr.ClearEdit();
+            RealtimeData.Main.loginGameProfile = profile;
+            Collector.CreateFromServerData(profile, true);
+            for (int i = 0; i < 20 && !Collector.CreateingEnd; i++)
+                EngineLoop.RunFrame();
+            Assert.True(Collector.CreateingEnd);
+        }
+
+        [Fact]
+        public void ProfileMap_BuildsItsPlotRoomWallsDoorsAndUnits()
+        {
+            NewScene();
+            BuildHome(Profile());
+
+            Player main = RealtimeData.Main;
+            Assert.Equal(144, main.plot.plot.Count);
+            Assert.Contains(Tool.GetCell(R0, C0).index, main.plot.plot);
+            // Walls stand along the edges: two on a corner cell, one on an edge cell, none inside.
+            Assert.True(main.plot.wall.Count >= 47);
+            RoomGroup room = main.GetRoomFromKey("room-1");
+            Assert.NotNull(room);
+            Assert.Equal(16, room.plot.Count);
+            Assert.Equal(2, CountWalls(room, RR + 3, RC + 3));
+            Assert.Equal(1, CountWalls(room, RR + 1, RC));
+            Assert.Equal(0, CountWalls(room, RR + 1, RC + 1));
+            Assert.Equal(2, CountWalls(main.plot, R1, C1));
+            Assert.True(Tool.Contain(ref Tool.GetCell(RR + 1, RC + 1).layer, ref Cell.departmentLayer));
+            // The units and the two doors are registered, the room's desk in the room.
+            Assert.Equal(4, Collector.GetPartDatas().Length);
+            Assert.Equal(R0 + 6, Collector.GetEntity("desk-hall").r);
+            Assert.Contains("desk-room", room.equips);
+            // A unit's cell is taken; a door's cell is a door.
+            Assert.True(Tool.Contain(ref Tool.GetCell(R0 + 6, C0 + 6).layer, ref Cell.occupiedByBuilding));
+            Assert.True(Tool.Contain(ref Tool.GetCell(R0, C0 + 4).layer, ref Cell.doorLayer));
+        }
+
+        static int CountWalls(PlotGroup group, int r, int c)
+        {
+            int n = 0;
+            for (int i = 0; i < group.wall.Count; i++)
+                if (group.wall.Get(i).r == r && group.wall.Get(i).c == c)
+                    n++;
+            return n;
+        }
+
+        [Fact]
+        public void PatientRoute_GoesAroundTheRoom_AndAWalledInCellHasNone()
+        {
+            NewScene();
+            BuildHome(Profile());
+
+            // Along the room's middle row, from left of the room to right of it: the straight line
+            // crosses the room's walls, so the route goes round.
+            var path = new PathTransation();
+            path.start = new Vector2i(RR + 1, C0);
+            path.end = new Vector2i(RR + 1, RC + 4);
+            path.Execute();
+            Assert.True(path.isFinalRoad);
+            Assert.True(path.Count > 6);
+            var visited = new List<Vector2i>();
+            for (int i = 1; i < path.Count; i++)
+            {
+                visited.Add(path.CurrentNode);
+                path.MoveNext();
+            }
+            Assert.Equal(new Vector2i(RR + 1, RC + 4), visited[visited.Count - 1]);
+            Assert.DoesNotContain(new Vector2i(RR + 1, RC), visited);
+            Assert.DoesNotContain(new Vector2i(RR + 1, RC + 1), visited);
+
+            // The building check's search (Collector's reachability test): with the room's door
+            // walled up, its inside can't be reached, while the hall still can.
+            var astar = AStarPath.AStar.Pop();
+            astar.checkPosCanThrough = Collector.OnCheckPosCanThrough;
+            Assert.NotNull(astar.GetPathList(new Vector2i(R0 + 6, C0 + 1, 0), new Vector2i(RR + 1, RC + 1, 0)));
+            Cell door = Tool.GetCell(RR, RC + 1);
+            Tool.Exclude(ref door.layer, Tool.Walk[15]);
+            door.layer |= Tool.Walk[door.rIndex];
+            Assert.Null(astar.GetPathList(new Vector2i(R0 + 6, C0 + 1, 0), new Vector2i(RR + 1, RC + 1, 0)));
+            Assert.NotNull(astar.GetPathList(new Vector2i(R0 + 6, C0 + 1, 0), new Vector2i(R0 + 1, C1 - 1, 0)));
+            AStarPath.AStar.Push(astar);
+
+            // A patient inside has no route out: the search ends at the nearest cell, not the goal.
+            var shut = new PathTransation();
+            shut.start = new Vector2i(RR + 1, RC + 1);
+            shut.end = new Vector2i(R0 + 6, C0 + 1);
+            shut.Execute();
+            Assert.False(shut.isFinalRoad);
+        }
+
+        [Fact]
+        public void DepthSort_PutsTheNearerOfTwoUnitsInFront()
+        {
+            NewScene();
+            BuildHome(Profile());
+
+            // A second desk one row lower on the screen (row - 1) than the hall's desk.
+            EntityPart back = (EntityPart)Collector.GetEntity("desk-hall");
+            EntityPart front = Creator.CreatorPart();
+            Collector.SetPartFromEntity(front, new BuildingEntity { BuildingId = "desk-front", ConfigId = 2900201, Coordinate = Coordinate(back.r - 1, back.c, 0) });
+            PoolModels(29002, 1);
+            Collector.CreateBuildingObj(RealtimeData.Main, front);
+            RealtimeData.ViewRect = new Rect(-1000, -1000, 2000, 2000);
+            Collector.AllProSort();
+            Assert.True(front.position.z < back.position.z);
+        }
+
+        [Fact]
+        public void PatientWalk_FollowsItsRouteOverFrames()
+        {
+            NewScene();
+            BuildHome(Profile());
+
+            // A mover sends its search to the worker thread's queue, the thread runs it, and frames
+            // move the patient cell by cell to the goal.
+            var tr = new GameObject("patient").transform;
+            var mover = new MoveMoment();
+            mover.path.start = new Vector2i(R0 + 6, C0 + 1);
+            tr.position = Tool.Cell2WorldV3(R0 + 6, C0 + 1);
+            mover.position = tr.position;
+            mover.GoTo(R0 + 1, C0 + 6, 100, -1);
+            Assert.Contains(mover.path, TransationmMgr.transations);
+            TransationmMgr.OnThreadUpdate();
+            TransationmMgr.Update();
+            Assert.DoesNotContain(mover.path, TransationmMgr.transations);
+            int frames = 0;
+            while (!mover.isReach && frames++ < 1000)
+            {
+                mover.Update(tr);
+                EngineLoop.RunFrame();
+            }
+            Assert.True(mover.isReach);
+            Vector3 goal = Tool.Cell2WorldV3(R0 + 1, C0 + 6);
+            Assert.Equal(goal.x, tr.position.x, 3);
+            Assert.Equal(goal.y, tr.position.y, 3);
+        }
+
+        [Fact]
+        public void VisitedAndNpcHospitals_BuildAndGoingHomeRebuildsOwn()
+        {
+            NewScene();
+            BuildHome(Profile());
+
+            // A friend's hospital: the same hall without the room.
+            ResponseGetGameProfileEntity friend = Profile();
+            friend.RoomInfo.Clear();
+            friend.BuildingInfo.RemoveAt(0);
+            var visit = new ResponseVisitGameProfileEntity { GpInfo = new BaseGpForVisitEntity { Name = "friend" } };
+            visit.GpInfo.MapInfo = friend.MapInfo;
+            visit.GpInfo.BuildingInfo.Add(friend.BuildingInfo);
+            Collector.GoToOther(visit);
+            for (int i = 0; i < 20 && !Collector.CreateingEnd; i++)
+                EngineLoop.RunFrame();
+            Assert.Same(RealtimeData.Other, RealtimeData.Current);
+            Assert.Equal(144, RealtimeData.Other.plot.plot.Count);
+            Assert.Empty(RealtimeData.Other.rooms);
+            Assert.False(Tool.Contain(ref Tool.GetCell(RR + 1, RC + 1).layer, ref Cell.departmentLayer));
+            Assert.Null(Collector.GetEntity("desk-room"));
+
+            // The NPC hospital ships as the resource Config/NPCData (what SaveNPCData writes) and
+            // is visited the same way; its name and figures come from the tables.
+            ResponseVisitGameProfileEntity npc = Collector.GetNpc();
+            Assert.Equal(XmlMgr.Inst.values.GetDataById("npc_score").value[0], npc.GpInfo.Score);
+            Collector.GoToOther(npc);
+            for (int i = 0; i < 20 && !Collector.CreateingEnd; i++)
+                EngineLoop.RunFrame();
+            Assert.Equal(144, RealtimeData.Other.plot.plot.Count);
+            Assert.Equal(npc.GpInfo.Name, RealtimeData.Other.loginGameProfile.Name);
+
+            // Back home: the own hospital is built again.
+            Collector.CreateFromServerData(RealtimeData.Main.loginGameProfile, false);
+            for (int i = 0; i < 20 && !Collector.CreateingEnd; i++)
+                EngineLoop.RunFrame();
+            Assert.Same(RealtimeData.Main, RealtimeData.Current);
+            Assert.NotNull(RealtimeData.Main.GetRoomFromKey("room-1"));
+            Assert.NotNull(Collector.GetEntity("desk-room"));
+        }
+
+        [Fact]
+        public void Touch_ReachesTheMapSystems_AndADragMovesTheCamera()
+        {
+            NewScene();
+            BuildHome(Profile());
+
+            Vector3 before = RealtimeData.Camera.transform.position;
+            InputFeed.SetTouches(new Touch { fingerId = 0, phase = TouchPhase.Began, position = new Vector2(100, 100) });
+            EngineLoop.RunFrame();
+            GameMgr.Update();
+            Assert.Single(GInput.touchs);
+            Assert.Equal(GTouchPhase.Began, GInput.touchs[0].phase);
+            for (int i = 1; i <= 5; i++)
+            {
+                InputFeed.SetTouches(new Touch { fingerId = 0, phase = TouchPhase.Moved, position = new Vector2(100 + 40 * i, 100), deltaPosition = new Vector2(40, 0) });
+                EngineLoop.RunFrame();
+                GameMgr.Update();
+            }
+            Assert.True(GInput.touchs[0].isDraging);
+            InputFeed.SetTouches(new Touch { fingerId = 0, phase = TouchPhase.Ended, position = new Vector2(300, 100) });
+            EngineLoop.RunFrame();
+            GameMgr.Update();
+            InputFeed.SetTouches();
+            for (int i = 0; i < 30; i++)
+            {
+                EngineLoop.RunFrame();
+                GameMgr.Update();
+            }
+            Assert.NotEqual(before.x, RealtimeData.Camera.transform.position.x);
+        }
+
+        [Fact]
+        public void MadhouseMap_IsBuiltFromItsTables_AndPatientsRouteAlongItsLines()
+        {
+            NewScene();
+            // A 6x6 madhouse floor with one obstacle, and its walk lines: row 1 across, column 6
+            // down, row 6 across.
+            XmlMgr.Inst.madhousemap.items = new[] { new Madhousemap { id = 1, row_column = new[] { 6, 6 }, obstacle = new[] { 303 } } };
+            XmlMgr.Inst.madhousemap.Initialize();
+            XmlMgr.Inst.madpath.items = new[] { new Madpath { id = 1, segments = new[] {
+                new Segment { horizontal = true, start = new Vector2i(1, 1), end = new Vector2i(1, 6) },
+                new Segment { horizontal = false, start = new Vector2i(1, 6), end = new Vector2i(6, 6) },
+                new Segment { horizontal = true, start = new Vector2i(6, 1), end = new Vector2i(6, 6) } } } };
+            XmlMgr.Inst.madpath.Initialize();
+
+            LuaCreator.LoadMap(1);
+            Assert.Equal(0, Tool.GetMadCell(3, 3).walk);
+            Assert.Equal(1, Tool.GetMadCell(3, 4).walk);
+            Assert.Null(Tool.GetMadCell(0, 2));
+
+            // From the top-left corner to the bottom-left one the route follows the lines round by
+            // column 6, one cell at a time.
+            var path = new MadPathTransation();
+            path.start = new Vector2i(1, 1);
+            path.end = new Vector2i(6, 1);
+            path.Execute();
+            var cells = new List<Vector2i>();
+            for (int i = 1; i < path.Count; i++)
+            {
+                cells.Add(path.CurrentNode);
+                path.MoveNext();
+            }
+            Assert.Equal(new Vector2i(6, 1), cells[cells.Count - 1]);
+            Assert.Contains(new Vector2i(1, 6), cells);
+            Assert.Contains(new Vector2i(6, 6), cells);
+            Assert.Equal(15, cells.Count);
+        }
+    }
+}
