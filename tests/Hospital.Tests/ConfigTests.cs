@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Security;
 using D.Xml;
 using D.Xml.Interface;
@@ -25,7 +24,7 @@ namespace Hospital.Tests
 
             public Loaded()
             {
-                string repo = Repo();
+                string repo = TestPaths.Repo();
                 EngineLoop.ResourcesPath = Path.Combine(repo, "src", "Resources");
                 configs = BaseJob.GetPath("common/configs");
                 manifest = BaseJob.GetPath(ProjectSettings.Platform);
@@ -49,11 +48,6 @@ namespace Hospital.Tests
                 LoadMgr.Clean();
                 Directory.Delete(configs, true);
                 File.Delete(manifest);
-            }
-
-            static string Repo([CallerFilePath] string file = "")
-            {
-                return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using Core.Lua;
@@ -23,13 +22,8 @@ namespace Hospital.Tests
 
         public HotfixTests()
         {
-            EngineLoop.ResourcesPath = Path.Combine(Repo(), "src", "Resources");
+            EngineLoop.ResourcesPath = TestPaths.Resources;
             Directory.CreateDirectory(mTemp);
-        }
-
-        static string Repo([CallerFilePath] string file = "")
-        {
-            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
         }
 
         public void Dispose()

@@ -91,35 +91,23 @@ namespace Hospital.Tests
             }
         }
 
-        // The header as NetOperationHandle.ProductRequestHeader builds it (NetOperationHandle is not
-        // in the build yet, so the same field values are set here), with OpId and GpId stamped the
-        // way a NetOp's SetRequest does; the request's bytes parse back with that header intact.
+        // A request whose header a NetOp's SetRequest stamps (NetOperationHandle.ProductRequestHeader,
+        // then OpId and GpId) parses back from the op's bytes with that header intact.
         [Fact]
         public void RequestKeepsCommonHeaderThroughWriteAndParse()
         {
-            var sent = new RequestBeginChallengeEntity
-            {
-                Header = new RequestCommonHeaderEntity
-                {
-                    Mac = "mac-1",
-                    Cmd = 24059,
-                    Vc = 312,
-                    Lang = "zh",
-                    P = 2,
-                    GpId = "",
-                    Channel = "official",
-                    Tc = 1765670400,
-                },
-            };
-            sent.Header.OpId = Guid.NewGuid().ToString();
-            sent.Header.GpId = "gp-42";
+            UnityEngine.EngineLoop.ResourcesPath = TestPaths.Resources;
+            VersionInfo.GpId = "gp-42";
+            var op = NetOpBeginChallengeEntity.Create();
+            op.SetRequest(new RequestBeginChallengeEntity());
 
-            var got = RequestBeginChallengeEntity.Parser.ParseFrom(sent.ToByteArray());
+            var got = RequestBeginChallengeEntity.Parser.ParseFrom(op.ToBytes()).Header;
 
-            Assert.Equal(sent.Header, got.Header);
-            Assert.Equal(24059, got.Header.Cmd);
-            Assert.Equal("gp-42", got.Header.GpId);
-            Assert.Equal(sent.Header.OpId, got.Header.OpId);
+            Assert.Equal(((RequestBeginChallengeEntity)op.request).Header, got);
+            Assert.Equal(24059, got.Cmd);
+            Assert.Equal(312, got.Vc);
+            Assert.Equal("gp-42", got.GpId);
+            Assert.Equal(op.OpId, got.OpId);
         }
     }
 }

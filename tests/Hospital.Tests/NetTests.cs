@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using Core.Net;
 using Google.Protobuf;
@@ -33,7 +32,7 @@ namespace Hospital.Tests
         public NetTests()
         {
             // Request headers read the channel from src/Resources/ProjectSettings.
-            EngineLoop.ResourcesPath = Path.Combine(Repo(), "src", "Resources");
+            EngineLoop.ResourcesPath = TestPaths.Resources;
             EngineLoop.Reset();
             new GameObject("net").AddComponent<NetReceiveHandle>();
             NetResponseQueue.Clear();
@@ -42,11 +41,6 @@ namespace Hospital.Tests
             mServer.Start();
             Environment.SetEnvironmentVariable("HOSPITAL_SERVER_HOST", "127.0.0.1");
             Environment.SetEnvironmentVariable("HOSPITAL_SERVER_PORT", mServer.Port.ToString());
-        }
-
-        private static string Repo([CallerFilePath] string file = "")
-        {
-            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
         }
 
         public void Dispose()

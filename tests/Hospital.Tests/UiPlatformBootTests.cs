@@ -127,7 +127,7 @@ namespace Hospital.Tests
         {
             string bundle = HotFix.BaseJob.GetPath("common/configs/uiidallocation");
             Directory.CreateDirectory(bundle);
-            string table = Path.Combine(UiPlatformTests.Repo(), "hotfix", "common", "configs", "uiidallocation", "UIIDAllocation.asset");
+            string table = Path.Combine(TestPaths.Repo(), "hotfix", "common", "configs", "uiidallocation", "UIIDAllocation.asset");
             File.Copy(table, Path.Combine(bundle, "UIIDAllocation.asset"), true);
             LoadMgr.Manifest = new AssetBundleManifest();
             try

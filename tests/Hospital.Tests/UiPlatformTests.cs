@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.CompilerServices;
 using Core.Tweens;
 using UnityEngine;
 using Xunit;
@@ -35,14 +34,9 @@ namespace Hospital.Tests
         // Points the stand-in at src/Resources and at the given persistent folder.
         internal static void UseFolders(string persistent)
         {
-            EngineLoop.ResourcesPath = Path.Combine(Repo(), "src", "Resources");
+            EngineLoop.ResourcesPath = TestPaths.Resources;
             Directory.CreateDirectory(persistent);
             EngineLoop.SetPaths(Path.Combine(persistent, "Data"), persistent, Path.Combine(persistent, "StreamingAssets"));
-        }
-
-        internal static string Repo([CallerFilePath] string file = "")
-        {
-            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
         }
 
         // A Core.Tweens tween driven by the frame loop: half way it is between its ends, at the end
