@@ -175,8 +175,14 @@ namespace Hospital.Tests
             Directory.CreateDirectory(ProjectSettings.Hotfix.GetAssetBunldePersistentDataPath());
 
             defaults.ToPersistentDisk();
-
-            Assert.Equal(99, Defaults.Load().size.row);
+            try
+            {
+                Assert.Equal(99, Defaults.Load().size.row);
+            }
+            finally
+            {
+                File.Delete(ProjectSettings.Hotfix.GetAssetBunldePersistentDataPath() + "/defaults.json");
+            }
         }
     }
 }
