@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -8,28 +10,6 @@ namespace Hospital.Tests
     /// </summary>
     public partial class MapTests
     {
-        /// <summary>
-        /// Picking a unit shows the edit arrow, the asset "common/gameobjects/AreaArrow" (eight
-        /// arrow sprites round the unit); no art ships, so a plain one goes into the loader's cache.
-        /// </summary>
-        static void CacheArrow()
-        {
-            var loader = DefaultLoader.New();
-            loader.Set("common/gameobjects/AreaArrow", false);
-            if (LoadMgr.Objects.Contains(loader.AssetKey))
-                return;
-            var arrow = new GameObject("AreaArrow").AddComponent<ArrowAnimation>();
-            arrow.tr = arrow.transform;
-            arrow.arrows = new SpriteRenderer[8];
-            arrow.offsets = new Vector3[8];
-            for (int i = 0; i < 8; i++)
-            {
-                arrow.arrows[i] = new GameObject("arrow" + i).AddComponent<SpriteRenderer>();
-                arrow.arrows[i].transform.SetParent(arrow.tr);
-            }
-            LoadMgr.Objects.Add(loader.AssetKey, arrow.gameObject);
-        }
-
         static void Lua(int protocol, string key)
         {
             OperationData data = OperationData.GetNew();
@@ -43,7 +23,6 @@ namespace Hospital.Tests
         {
             NewScene();
             BuildHome(Profile());
-            CacheArrow();
             var unit = (Game.Operation.OperationUnit)GameMgr.Oper[CoreGame.OperModeIndex.OPERMODE_UNIT - 1];
 
             // Lua picks the hall's desk (protocol 9): edit mode opens on it, in unit mode.
@@ -82,38 +61,51 @@ namespace Hospital.Tests
         }
 
         [Fact]
+        public void EditMode_MovesTheRoom_AndSubmitGivesItsRoomDiff()
+        {
+            NewScene();
+            BuildHome(Profile());
+            var move = (Game.Operation.OperationMoveRoom)GameMgr.Oper[CoreGame.OperModeIndex.OPERMODE_ROOM_FOCUS - 1];
+
+            // Lua picks the room's desk (9) and takes up its whole room (22), which is dragged two
+            // columns on and dropped.
+            Lua(9, "desk-room");
+            Lua(22, null);
+            Assert.Equal(CoreGame.EditorInfo.MODE_ROOM_FOCUS, GameMgr.edit.mode);
+            Vector3 to = Tool.Cell2WorldV3(RR, RC + 2);
+            move.Update(to);
+            move.Submit(to);
+            GameMgr.SubmitEdit();
+
+            // The room and its desk stand two columns on; the cells it left are hall again.
+            RoomGroup room = RealtimeData.Main.GetRoomFromKey("room-1");
+            Assert.Contains(Tool.GetCell(RR + 3, RC + 5).index, room.plot);
+            Assert.DoesNotContain(Tool.GetCell(RR, RC).index, room.plot);
+            Assert.False(Tool.Contain(ref Tool.GetCell(RR + 1, RC).layer, ref Cell.departmentLayer));
+            Assert.Equal(RC + 4, Collector.GetEntity("desk-room").c);
+
+            // The room's update for the server: its new cells and its door's new place (the door
+            // moves with it, as its street side stays reachable).
+            RequestUpdateRoomEntity diff = GameMgr.GetEditorRoom("room-1");
+            var cells = new List<int>();
+            for (int r = RR; r <= RR + 3; r++)
+                for (int c = RC + 2; c <= RC + 5; c++)
+                    cells.Add(Packed(r, c, WallIndex(r, c, RR, RR + 3, RC + 2, RC + 5)));
+            Assert.Equal(cells.OrderBy(p => p), diff.Plots.OrderBy(p => p));
+            Assert.Equal(new[] { Coordinate(RR, RC + 3, 0) }, diff.Doors);
+        }
+
+        [Fact]
         public void Placement_IsRefusedOnATakenCellAndOutsideTheMap()
         {
             NewScene();
             BuildHome(Profile());
-            CacheArrow();
             var unit = (Game.Operation.OperationUnit)GameMgr.Oper[CoreGame.OperModeIndex.OPERMODE_UNIT - 1];
-            // The desk's cell record as the rule reads it: needs an editable, buildable cell (bits
-            // 2|4), refuses a locked, taken or door cell (1|128|2048). The shipped rows leave both 0.
-            Part desk = XmlMgr.Inst.part.GetDataById(29002);
-            int[][] grids = new int[desk.rotate.Length][];
-            for (int i = 0; i < desk.rotate.Length; i++)
-            {
-                grids[i] = desk.rotate[i].grids;
-                desk.rotate[i].grids = new[] { 0, 0, 6, 1 | 128 | 2048, 130 };
-            }
-            try
-            {
-                DropRefused(unit);
-            }
-            finally
-            {
-                for (int i = 0; i < desk.rotate.Length; i++)
-                    desk.rotate[i].grids = grids[i];
-            }
-        }
-
-        static void DropRefused(Game.Operation.OperationUnit unit)
-        {
+            // The rule is the desk's shipped cell record: it needs an editable, buildable cell (bits
+            // 2|4) and refuses a locked, taken or door cell (1|128|2048).
             // A second desk two columns from the hall's desk.
             EntityPart other = Creator.CreatorPart();
             Collector.SetPartFromEntity(other, new BuildingEntity { BuildingId = "desk-2", ConfigId = 2900201, Coordinate = Coordinate(R0 + 6, C0 + 4, 0) });
-            PoolModels(29002, 1);
             Collector.CreateBuildingObj(RealtimeData.Main, other);
 
             // Dropped on the other desk: refused, the desk goes back.

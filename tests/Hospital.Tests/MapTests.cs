@@ -10,8 +10,7 @@ namespace Hospital.Tests
     /// The hospital map as the game scene joins it: config tables from the shipped bundle, the map
     /// made like InitializeVirtualDataInsertGame and GameRunningHandler.Start make it, then a small
     /// profile (plot with walls, a hall door, a room with its door, a reception unit) built by
-    /// Collector. The art the map draws with (part models, wall sprites) is handed to the game's own
-    /// ObjectPool and AtlasMgr, since no art ships.
+    /// Collector, with the shipped art (atlases and part models of hotfix/).
     /// </summary>
     [Collection("Engine")]
     public partial class MapTests
@@ -46,11 +45,10 @@ namespace Hospital.Tests
             XmlMgr.Inst = bundle.LoadAsset("configs", typeof(XmlMgr)) as XmlMgr;
             XmlMgr.Inst.Initialize();
             bundle.Unload(false);
-            RegisterWallSprites();
-            PoolModels(29002, 4);
-            PoolModels(20201, 2);
-            PoolModels(20301, 2);
+            ShippedArt(Path.Combine(repo, "hotfix"));
 
+            // As the boot's virtual data step does: a quit left by an earlier scene stops the sort.
+            RealtimeData.Quit = false;
             RealtimeData.Map = new Map();
             RealtimeData.Main = new Player();
             RealtimeData.Other = new Player();
@@ -80,32 +78,25 @@ namespace Hospital.Tests
         }
 
         /// <summary>
-        /// The wall skins' sprites (display prefab + "_" + side), as the "units" atlas holds them.
+        /// The shipped atlases and models, as the boot's preload and the loader hold them: each
+        /// bundle the manifest names under common/atlas/ and common/gameobjects/, in the loader's
+        /// cache (emptied first of what other tests left), the atlases registered with AtlasMgr.
         /// </summary>
-        static void RegisterWallSprites()
+        static void ShippedArt(string hotfix)
         {
-            string dir = Path.Combine(Path.GetTempPath(), "map-tests-units-" + System.Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            int n = 0;
-            foreach (int wall in new[] { HallWall, RoomWall })
-                foreach (int side in new[] { 1, 2, 4, 8 })
-                {
-                    string name = XmlMgr.Inst.displays.GetDataById(XmlMgr.Inst.props.GetDataById(wall).display).prefab + "_" + side;
-                    File.WriteAllText(Path.Combine(dir, "wall" + n++ + ".asset"), "{\"$type\": \"Sprite\", \"name\": \"" + name + "\"}");
-                }
-            AtlasMgr.AddAssetbundleLoadedCallback("common/atlas/units", AssetBundle.LoadFromFile(dir));
-        }
-
-        /// <summary>
-        /// Models of a part (its display prefab + "_" + rotation), in the pool the collector takes
-        /// models from.
-        /// </summary>
-        static void PoolModels(int partId, int count)
-        {
-            string prefab = XmlMgr.Inst.displays.GetDataById(partId * 10 + 1).prefab;
-            for (int rotate = 1; rotate <= 4; rotate++)
-                for (int i = 0; i < count; i++)
-                    ObjectPool.Push(prefab + "_" + rotate, new GameObject(prefab));
+            LoadMgr.Clean();
+            AtlasMgr.Clear();
+            AssetBundle platform = AssetBundle.LoadFromFile(Path.Combine(hotfix, "Android"));
+            LoadMgr.Manifest = platform.LoadAsset<AssetBundleManifest>("AssetBundleManifest");
+            platform.Unload(false);
+            foreach (string name in LoadMgr.Manifest.GetAllAssetBundles())
+            {
+                if (!name.StartsWith("common/atlas/") && !name.StartsWith("common/gameobjects/"))
+                    continue;
+                AssetBundle bundle = AssetBundle.LoadFromFile(Path.Combine(hotfix, name));
+                LoadMgr.Assetbundles.Add(name, bundle);
+                AtlasMgr.AddAssetbundleLoadedCallback(name, bundle);
+            }
         }
 
         /// <summary>
@@ -273,7 +264,6 @@ namespace Hospital.Tests
             EntityPart back = (EntityPart)Collector.GetEntity("desk-hall");
             EntityPart front = Creator.CreatorPart();
             Collector.SetPartFromEntity(front, new BuildingEntity { BuildingId = "desk-front", ConfigId = 2900201, Coordinate = Coordinate(back.r - 1, back.c, 0) });
-            PoolModels(29002, 1);
             Collector.CreateBuildingObj(RealtimeData.Main, front);
             RealtimeData.ViewRect = new Rect(-1000, -1000, 2000, 2000);
             Collector.AllProSort();
