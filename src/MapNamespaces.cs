@@ -6,7 +6,6 @@ namespace Common.Editor { internal static class NamespaceMarker { } }
 namespace Common.ClientConfig { internal static class NamespaceMarker { } }
 namespace Framework.Misc { internal static class NamespaceMarker { } }
 namespace Ghost.Utils { internal static class NamespaceMarker { } }
-namespace Pathfinding { internal static class NamespaceMarker { } }
 namespace Game.Proto { internal static class NamespaceMarker { } }
 namespace SoyEngine { internal static class NamespaceMarker { } }
 namespace Core.Collider2D { internal static class NamespaceMarker { } }
