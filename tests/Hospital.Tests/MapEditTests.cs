@@ -124,5 +124,64 @@ namespace Hospital.Tests
             Assert.Equal(C0 + 6, Collector.GetEntity("desk-hall").c);
             GameMgr.SubmitEdit();
         }
+
+        [Fact]
+        public void EditMode_PlacesANewRoom_AndSubmitGivesTheMapDiffOfTheFloorLaid()
+        {
+            NewScene();
+            // The ground round the hall is the first area, unlocked for this player.
+            ResponseGetGameProfileEntity profile = Profile();
+            profile.UnlockAreaInfo.Add(1);
+            BuildHome(profile);
+            var unit = (Game.Operation.OperationUnit)GameMgr.Oper[CoreGame.OperModeIndex.OPERMODE_UNIT - 1];
+            var plot = (Game.Operation.OperationPlot)GameMgr.Oper[CoreGame.OperModeIndex.OPERMODE_PLOT - 1];
+
+            // Lua lays a new department unit (protocol 11) in the hall's free lower corner: the game
+            // previews a 6x6 room round it with one door, which GetAddRoomsData reports.
+            OperationData add = OperationData.GetNew();
+            add.protocol = 11;
+            add.xmlId = 2900301;
+            add.propId = 29003;
+            add.position = Tool.Cell2WorldV3(R1, C0);
+            GlobalEvent.LuaOperationData(add);
+            RoomEle added = GameMgr.GetAddRoomsData();
+            Assert.Equal(36, added.plots.Length);
+            Assert.Single(added.doorsint);
+            // Dropped: the room stands with its unit and its door, and the edit is submitted.
+            unit.Submit(Vector3.zero);
+            RoomGroup room = RealtimeData.Main.GetRoomFromKey(added.key);
+            Assert.Contains(Tool.GetCell(R1, C0).index, room.plot);
+            Assert.Contains(Tool.GetCell(R1 - 5, C0 + 5).index, room.plot);
+            Assert.Single(room.equips);
+            Assert.Single(room.Door);
+            Assert.False(GameMgr.edit.open);
+
+            // Lua turns to plot mode (18) and a floor tile is laid right of the hall's top corner.
+            var before = new List<int>(profile.MapInfo.PlotInfo[2015].Plots);
+            OperationData mode = OperationData.GetNew();
+            mode.protocol = 18;
+            mode.value = CoreGame.EditorInfo.MODE_PLOT;
+            GlobalEvent.LuaOperationData(mode);
+            Vector3 at = Tool.Cell2WorldV3(R0, C1 + 1);
+            plot.CheckState(at);
+            plot.Update(at);
+            plot.Apply(at);
+            GameMgr.SubmitEdit();
+
+            // The map's update: the hall door, the hall's chunk (its edge cells now open onto the
+            // tile) and the new chunk with the tile's four cells of hall floor; then nothing more.
+            RequestUpdateMapEntity diff = GameMgr.GetEditorMap();
+            Assert.Equal(new[] { Coordinate(R0, C0 + 4, 0) }, diff.Doors);
+            Assert.Equal(0, diff.WallId);
+            Assert.Equal(new[] { 2015, 2079 }, diff.PlotInfo.Select(p => p.Id).OrderBy(id => id));
+            MapPlotEntity hall = diff.PlotInfo.Single(p => p.Id == 2015);
+            Assert.Equal(before.Count, hall.Plots.Count);
+            Assert.NotEqual(before, hall.Plots);
+            MapPlotEntity tile = diff.PlotInfo.Single(p => p.Id == 2079);
+            var cells = tile.Plots.Where((v, k) => k % 2 == 0).Select(v => (v >> 22, v >> 13 & 511));
+            Assert.Equal(new[] { (R0, C1 + 1), (R0, C1 + 2), (R0 + 1, C1 + 1), (R0 + 1, C1 + 2) }, cells);
+            Assert.All(tile.Plots.Where((v, k) => k % 2 == 1), v => Assert.Equal(251, v >> 22));
+            Assert.Null(GameMgr.GetEditorMap());
+        }
     }
 }
