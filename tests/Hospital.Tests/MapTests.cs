@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using System.Runtime.CompilerServices;
 using UnityEngine;
 using Xunit;
 
@@ -21,11 +20,6 @@ namespace Hospital.Tests
         const int RR = R0 + 2, RC = C0 + 2;
         const int HallWall = 20001, RoomWall = 20101;
 
-        static string Repo([CallerFilePath] string file = "")
-        {
-            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
-        }
-
         static bool s_Scene;
 
         /// <summary>
@@ -39,7 +33,7 @@ namespace Hospital.Tests
                 return;
             s_Scene = true;
             EngineLoop.Reset();
-            string repo = Repo();
+            string repo = TestPaths.Repo();
             EngineLoop.ResourcesPath = Path.Combine(repo, "src", "Resources");
             AssetBundle bundle = AssetBundle.LoadFromFile(Path.Combine(repo, "hotfix", "common", "configs", "configs"));
             XmlMgr.Inst = bundle.LoadAsset("configs", typeof(XmlMgr)) as XmlMgr;
