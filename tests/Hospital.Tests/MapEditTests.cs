@@ -183,5 +183,57 @@ namespace Hospital.Tests
             Assert.All(tile.Plots.Where((v, k) => k % 2 == 1), v => Assert.Equal(251, v >> 22));
             Assert.Null(GameMgr.GetEditorMap());
         }
+
+        static void LuaProp(int protocol, int value, int propId)
+        {
+            OperationData data = OperationData.GetNew();
+            data.protocol = protocol;
+            data.value = value;
+            data.propId = propId;
+            GlobalEvent.LuaOperationData(data);
+        }
+
+        [Fact]
+        public void EditMode_LaysARoadThatTheMapKeeps_AndTheDeleteModeTakesItAway()
+        {
+            NewScene();
+            ResponseGetGameProfileEntity profile = Profile();
+            profile.UnlockAreaInfo.Add(1);
+            BuildHome(profile);
+            var piazza = (Game.Operation.OperationPiazza)GameMgr.Oper[CoreGame.EditorInfo.MODE_OPERPLOTBLOCK - 1];
+            var delete = (Game.Operation.OperationDeleteMode)GameMgr.Oper[CoreGame.OperationPlotBlock.MODE - 1];
+            const int Road = 100;
+            int walkable = 4096, road = walkable | Tool.Walk[15];
+
+            // Lua opens plot mode (18) and picks the shipped road (14): a road tile is laid right
+            // of the hall's top corner, walkable in every direction.
+            LuaProp(18, CoreGame.EditorInfo.MODE_PLOT, 0);
+            LuaProp(14, 0, Road);
+            Assert.Equal(CoreGame.EditorInfo.MODE_OPERPLOTBLOCK, GameMgr.edit.mode);
+            Vector3 at = Tool.Cell2WorldV3(R0, C1 + 1);
+            piazza.CheckState(at);
+            piazza.Update(at);
+            piazza.Apply(at);
+            GameMgr.SubmitEdit();
+            MapPlotEntity tile = GameMgr.GetEditorMap().PlotInfo.Single(p => p.Id == 2079);
+            Assert.All(tile.Plots.Where((v, k) => k % 2 == 1), v => Assert.Equal(Road, v >> 22));
+
+            // The profile keeps the saved tile: built again from it, the road stands with its
+            // walk layer.
+            BuildHome(profile);
+            Cell cell = Tool.GetCell(R0 + 1, C1 + 2);
+            Assert.Equal(Road, cell.plot);
+            Assert.True(Tool.Contain(ref cell.layer, ref road));
+
+            // The eraser (14 with no prop) turns to the delete mode, which takes the tile away.
+            LuaProp(18, CoreGame.EditorInfo.MODE_PLOT, 0);
+            LuaProp(14, 0, 0);
+            Assert.Equal(CoreGame.OperationPlotBlock.MODE, GameMgr.edit.mode);
+            delete.Update(at);
+            delete.Submit(at);
+            Assert.Equal(0, cell.plot);
+            Assert.False(Tool.Contain(ref cell.layer, ref walkable));
+            GameMgr.SubmitEdit();
+        }
     }
 }

@@ -336,6 +336,19 @@ namespace Hospital.Tests
         }
 
         [Fact]
+        public void Effect_IsLoadedByItsPropsDisplay_AndComesBackFromThePool()
+        {
+            NewScene();
+            // A buff's effect prop: its display names the effect model, whose file name is the pool
+            // key too.
+            GameObject effect = LuaCreator.CreatEffect(90001, out string name);
+            Assert.Equal("effect_90001", name);
+            Assert.NotNull(effect.GetComponent<SpriteRenderer>());
+            ObjectPool.Push(name, effect);
+            Assert.Same(effect, LuaCreator.CreatEffect(90001, out name));
+        }
+
+        [Fact]
         public void Touch_ReachesTheMapSystems_AndADragMovesTheCamera()
         {
             NewScene();
