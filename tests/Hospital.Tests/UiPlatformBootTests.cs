@@ -65,6 +65,45 @@ namespace Hospital.Tests
             Assert.Null(InitializeApplicationSectionManager.onUpdate);
         }
 
+        // The cloud window (67) is built through the loader from its shipped bundle, as the boot
+        // leaves the content unpacked; its tween plays in and stays open, and after the rollback
+        // play the window closes itself.
+        [Fact]
+        public void CloudWindowOpensFromItsBundleAndClosesAfterItsRollbackTween()
+        {
+            string hotfix = Path.Combine(TestPaths.Repo(), "hotfix");
+            string[] shipped = { ProjectSettings.Platform, "common/configs/uiidallocation/UIIDAllocation.asset", "common/gameobjects/windows/uiwincloud" };
+            foreach (string file in shipped)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(HotFix.BaseJob.GetPath(file)));
+                File.Copy(Path.Combine(hotfix, file), HotFix.BaseJob.GetPath(file), true);
+            }
+            LoadMgr.Clean();
+            new GameObject("UIManager").AddComponent<UIManager>();
+            try
+            {
+                Core.UI.UIWinCloud.Open();
+                UIWindow window = UIManager.I.win.GetWindowByName(67) as UIWindow;
+                var tween = window.GetComponent<Core.Tweens.UIWindowTweenAnimation>();
+                Core.UI.UIWinCloud.Begin(false);
+                for (int i = 0; i < 70; i++) EngineLoop.RunFrame();
+                Assert.True(tween.Complete);
+                Assert.Same(window, UIManager.I.win.GetWindowByName(67));
+
+                Core.UI.UIWinCloud.Begin(true);
+                EngineLoop.RunFrame();
+                Assert.NotNull(UIManager.I.win.GetWindowByName(67));
+                for (int i = 0; i < 70; i++) EngineLoop.RunFrame();
+                Assert.Null(UIManager.I.win.GetWindowByName(67));
+                Assert.True(window == null);
+            }
+            finally
+            {
+                LoadMgr.Clean();
+                foreach (string file in shipped) File.Delete(HotFix.BaseJob.GetPath(file));
+            }
+        }
+
         // A stat goes to the native SDK as the JSON of the role data StatManager builds (null
         // strings sent as "").
         [Fact]
