@@ -295,6 +295,30 @@ namespace Hospital.Tests
         }
 
         [Fact]
+        public void CreatedPatient_WalksToItsGoalCellOverFrames()
+        {
+            NewScene();
+            BuildHome(Profile());
+
+            // The shipped patient model, reborn as patient 40001 on a hall cell and sent to
+            // another: the worker thread's queue runs its search, its FixedUpdate walks it.
+            IEntity patient = LuaCreator.CreatorPerson(40001);
+            var anim = patient.go.GetComponent<PatientAnimation>();
+            anim.Reborn(40001);
+            anim.SetPosition(R0 + 6, C0 + 1);
+            anim.GoTo(R0 + 1, C0 + 6, 100, -1);
+            TransationmMgr.OnThreadUpdate();
+            TransationmMgr.Update();
+            int frames = 0;
+            while (!anim.MoveMoment.isReach && frames++ < 1000)
+                EngineLoop.RunFrame();
+            Assert.True(anim.MoveMoment.isReach);
+            Assert.True(frames > 10);
+            Assert.Equal(R0 + 1, patient.r);
+            Assert.Equal(C0 + 6, patient.c);
+        }
+
+        [Fact]
         public void VisitedAndNpcHospitals_BuildAndGoingHomeRebuildsOwn()
         {
             NewScene();
