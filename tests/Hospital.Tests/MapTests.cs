@@ -265,36 +265,6 @@ namespace Hospital.Tests
         }
 
         [Fact]
-        public void PatientWalk_FollowsItsRouteOverFrames()
-        {
-            NewScene();
-            BuildHome(Profile());
-
-            // A mover sends its search to the worker thread's queue, the thread runs it, and frames
-            // move the patient cell by cell to the goal.
-            var tr = new GameObject("patient").transform;
-            var mover = new MoveMoment();
-            mover.path.start = new Vector2i(R0 + 6, C0 + 1);
-            tr.position = Tool.Cell2WorldV3(R0 + 6, C0 + 1);
-            mover.position = tr.position;
-            mover.GoTo(R0 + 1, C0 + 6, 100, -1);
-            Assert.Contains(mover.path, TransationmMgr.transations);
-            TransationmMgr.OnThreadUpdate();
-            TransationmMgr.Update();
-            Assert.DoesNotContain(mover.path, TransationmMgr.transations);
-            int frames = 0;
-            while (!mover.isReach && frames++ < 1000)
-            {
-                mover.Update(tr);
-                EngineLoop.RunFrame();
-            }
-            Assert.True(mover.isReach);
-            Vector3 goal = Tool.Cell2WorldV3(R0 + 1, C0 + 6);
-            Assert.Equal(goal.x, tr.position.x, 3);
-            Assert.Equal(goal.y, tr.position.y, 3);
-        }
-
-        [Fact]
         public void CreatedPatient_WalksToItsGoalCellOverFrames()
         {
             NewScene();
