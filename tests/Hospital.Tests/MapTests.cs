@@ -370,16 +370,8 @@ namespace Hospital.Tests
         public void MadhouseMap_IsBuiltFromItsTables_AndPatientsRouteAlongItsLines()
         {
             NewScene();
-            // A 6x6 madhouse floor with one obstacle, and its walk lines: row 1 across, column 6
-            // down, row 6 across.
-            XmlMgr.Inst.madhousemap.items = new[] { new Madhousemap { id = 1, row_column = new[] { 6, 6 }, obstacle = new[] { 303 } } };
-            XmlMgr.Inst.madhousemap.Initialize();
-            XmlMgr.Inst.madpath.items = new[] { new Madpath { id = 1, segments = new[] {
-                new Segment { horizontal = true, start = new Vector2i(1, 1), end = new Vector2i(1, 6) },
-                new Segment { horizontal = false, start = new Vector2i(1, 6), end = new Vector2i(6, 6) },
-                new Segment { horizontal = true, start = new Vector2i(6, 1), end = new Vector2i(6, 6) } } } };
-            XmlMgr.Inst.madpath.Initialize();
-
+            // The shipped map 1: a 6x6 floor with one obstacle, and its walk lines: row 1 across,
+            // column 6 down, row 6 across.
             LuaCreator.LoadMap(1);
             Assert.Equal(0, Tool.GetMadCell(3, 3).walk);
             Assert.Equal(1, Tool.GetMadCell(3, 4).walk);
@@ -401,6 +393,26 @@ namespace Hospital.Tests
             Assert.Contains(new Vector2i(1, 6), cells);
             Assert.Contains(new Vector2i(6, 6), cells);
             Assert.Equal(15, cells.Count);
+
+            // A madhouse patient sent there walks the same way over frames with its MadMoveMomment.
+            EntityMad patient = LuaCreator.CreatorMadPerson(40001);
+            patient.anim.Reborn(40001);
+            patient.SetPosition(1, 1);
+            patient.GoTo(6, 1, 100, -1);
+            TransationmMgr.OnThreadUpdate();
+            bool passedCorner = false;
+            for (int i = 0; i < 600 && !patient.anim.MoveMoment.isReach; i++)
+            {
+                EngineLoop.RunFrame();
+                passedCorner |= patient.r == 6 && patient.c == 6;
+            }
+            Assert.True(patient.anim.MoveMoment.isReach);
+            Assert.True(passedCorner);
+            Assert.Equal(6, patient.r);
+            Assert.Equal(1, patient.c);
+            Vector2 goal = Tool.SmallCell2World(6, 1);
+            Assert.Equal(goal.x, patient.go.transform.position.x, 3);
+            Assert.Equal(goal.y, patient.go.transform.position.y, 3);
         }
     }
 }
