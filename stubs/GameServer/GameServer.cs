@@ -64,8 +64,9 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Sends a push (a Notify message, no footer) to every connected client, with the values
-        /// of "pushes"/PROTOCOL in the data file when it has them. Returns how many got it.
+        /// Sends a push (a Notify message, no footer) on the game connections only, those that
+        /// asked for the player's profile (20001/20002), not the chat or store sockets, with the
+        /// values of "pushes"/PROTOCOL in the data file when it has them. Returns how many got it.
         /// </summary>
         public int Push(int protocol)
         {
@@ -89,7 +90,7 @@ namespace GameServer
             int count = 0;
             foreach (Client client in clients)
             {
-                if (client.Send(packet))
+                if (client.InGame && client.Send(packet))
                 {
                     count++;
                 }
@@ -133,6 +134,10 @@ namespace GameServer
                     byte[] message;
                     while (Core.Net.SocketTcp.Unpack(stream, out protocol, out message))
                     {
+                        if (protocol == 20001 || protocol == 20002)
+                        {
+                            client.InGame = true;
+                        }
                         byte[] reply = Answer(protocol, message);
                         if (reply != null)
                         {
@@ -285,6 +290,8 @@ namespace GameServer
         private class Client
         {
             public readonly Socket Socket;
+            /// <summary>Set when the client asks for the player's profile: the game connection.</summary>
+            public volatile bool InGame;
 
             public Client(Socket socket)
             {

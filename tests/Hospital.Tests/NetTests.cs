@@ -107,18 +107,29 @@ namespace Hospital.Tests
             Assert.Equal(GameServer.GameServer.STATUS_NOT_LOGGED_IN, footer.Sc);
         }
 
+        // A push goes on the game connection (the one that asked for the player's id) once, not on
+        // a chat connection. The chat one connects first, so the server holds it before the game's reply.
         [Fact]
         public void PushArrivesAsItsNotifyOp()
         {
+            var chat = new SocketTcp();
+            chat.Connect(131, VersionInfo.SERVER_HOST, VersionInfo.SERVER_PORT);
+            Assert.Null(WaitFor(131).Item3);
             Connect();
-            var watch = Stopwatch.StartNew();
-            while (mServer.Push(NetOpNotifyPayMonthlySalaryEntity.PROTOCOL) == 0 && watch.ElapsedMilliseconds < 5000)
-            {
-                Thread.Sleep(10);
-            }
+            mTcp.Send(NetOpQueryGameProfileIdEntity.PROTOCOL, new RequestQueryGameProfileIdEntity());
+            WaitFor(20001);
+
+            Assert.Equal(1, mServer.Push(NetOpNotifyPayMonthlySalaryEntity.PROTOCOL));
             Tuple<int, IMessage, IMessage> got = WaitFor(10001);
             Assert.IsType<NotifyPayMonthlySalaryEntity>(got.Item2);
             Assert.Null(got.Item3);
+            for (int i = 0; i < 20; i++)
+            {
+                Thread.Sleep(5);
+                EngineLoop.RunFrame();
+            }
+            Assert.Single(mReceived.FindAll(r => r.Item1 == 10001));
+            chat.Close();
         }
 
         [Fact]
