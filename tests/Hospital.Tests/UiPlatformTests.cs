@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Hospital.Tests
 {
-    // Tweens and local data, run on the engine stand-in with the Resources of src/ and a persistent
+    // Tweens, local data and the clipboard, run on the engine stand-in with the Resources of src/ and a persistent
     // folder of the test class.
     [Collection("Engine")]
     public class UiPlatformTests : IClassFixture<UiPlatformTests.Folder>
@@ -79,6 +79,16 @@ namespace Hospital.Tests
             Assert.Equal("hello", data.LoadData<string>("note", DorberioDataManager.CONFIG_FILE_FORMAT, DorberioDataType.Text));
             Assert.True(File.Exists(Path.Combine(persistent, "Config", "note.json")));
             Assert.Null(data.LoadData<string>("missing", DorberioDataManager.CONFIG_FILE_FORMAT, DorberioDataType.Text));
+        }
+
+        // The clipboard through the plug-in's Java class: a copied text comes back, the next one replaces it.
+        [Fact]
+        public void CopyAndPasteGivesBackTheLastText()
+        {
+            CopyAndPaste.SetText("invite-CODE-123");
+            Assert.Equal("invite-CODE-123", CopyAndPaste.GetText());
+            CopyAndPaste.SetText("invite-CODE-456");
+            Assert.Equal("invite-CODE-456", CopyAndPaste.GetText());
         }
     }
 }
