@@ -10,11 +10,13 @@ namespace Hospital.Tests
     /// </summary>
     public partial class MapTests
     {
-        static void Lua(int protocol, string key)
+        static void Lua(int protocol, string key, int value = 0, int propId = 0)
         {
             OperationData data = OperationData.GetNew();
             data.protocol = protocol;
             data.key = key;
+            data.value = value;
+            data.propId = propId;
             GlobalEvent.LuaOperationData(data);
         }
 
@@ -158,10 +160,7 @@ namespace Hospital.Tests
 
             // Lua turns to plot mode (18) and a floor tile is laid right of the hall's top corner.
             var before = new List<int>(profile.MapInfo.PlotInfo[2015].Plots);
-            OperationData mode = OperationData.GetNew();
-            mode.protocol = 18;
-            mode.value = CoreGame.EditorInfo.MODE_PLOT;
-            GlobalEvent.LuaOperationData(mode);
+            Lua(18, null, CoreGame.EditorInfo.MODE_PLOT);
             Vector3 at = Tool.Cell2WorldV3(R0, C1 + 1);
             plot.CheckState(at);
             plot.Update(at);
@@ -184,15 +183,6 @@ namespace Hospital.Tests
             Assert.Null(GameMgr.GetEditorMap());
         }
 
-        static void LuaProp(int protocol, int value, int propId)
-        {
-            OperationData data = OperationData.GetNew();
-            data.protocol = protocol;
-            data.value = value;
-            data.propId = propId;
-            GlobalEvent.LuaOperationData(data);
-        }
-
         [Fact]
         public void EditMode_LaysARoadThatTheMapKeeps_AndTheDeleteModeTakesItAway()
         {
@@ -207,8 +197,8 @@ namespace Hospital.Tests
 
             // Lua opens plot mode (18) and picks the shipped road (14): a road tile is laid right
             // of the hall's top corner, walkable in every direction.
-            LuaProp(18, CoreGame.EditorInfo.MODE_PLOT, 0);
-            LuaProp(14, 0, Road);
+            Lua(18, null, CoreGame.EditorInfo.MODE_PLOT);
+            Lua(14, null, 0, Road);
             Assert.Equal(CoreGame.EditorInfo.MODE_OPERPLOTBLOCK, GameMgr.edit.mode);
             Vector3 at = Tool.Cell2WorldV3(R0, C1 + 1);
             piazza.CheckState(at);
@@ -226,8 +216,8 @@ namespace Hospital.Tests
             Assert.True(Tool.Contain(ref cell.layer, ref road));
 
             // The eraser (14 with no prop) turns to the delete mode, which takes the tile away.
-            LuaProp(18, CoreGame.EditorInfo.MODE_PLOT, 0);
-            LuaProp(14, 0, 0);
+            Lua(18, null, CoreGame.EditorInfo.MODE_PLOT);
+            Lua(14, null);
             Assert.Equal(CoreGame.OperationPlotBlock.MODE, GameMgr.edit.mode);
             delete.Update(at);
             delete.Submit(at);
