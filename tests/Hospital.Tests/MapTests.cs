@@ -289,6 +289,44 @@ namespace Hospital.Tests
         }
 
         [Fact]
+        public void CreatedPatient_ShowsItsStatusIconCureCountdownAndBuff_AndClearsForThePool()
+        {
+            NewScene();
+            IEntity patient = LuaCreator.CreatorPerson(40001);
+            var anim = patient.go.GetComponent<PatientAnimation>();
+            anim.Reborn(40001);
+
+            // Status 11 cycles its two frames in a second.
+            anim.SetStatusIcon(11, true);
+            Assert.Equal(11, anim.GetIconStatus());
+            Assert.Equal("status_11_0", anim.statusIcon.icon.sprite.name);
+            EngineLoop.Run(40);
+            Assert.Equal("status_11_1", anim.statusIcon.icon.sprite.name);
+
+            // 75 s of cure show as 00:01:15, then count down once a second.
+            anim.SetCureState(true, 75);
+            Assert.Equal("n1", anim.cureCD.minute1.sprite.name);
+            Assert.Equal("n5", anim.cureCD.second1.sprite.name);
+            EngineLoop.Run(70);
+            Assert.Equal("n4", anim.cureCD.second1.sprite.name);
+
+            // The shipped buff: its line in the bubble and its effect, both gone when their times
+            // have passed.
+            Buff buff = XmlMgr.Inst.buff.GetDataById(1);
+            anim.SetBuffEffect(buff);
+            Assert.Equal(XmlMgr.Inst.language.GetDataById(buff.dialog_key[0]).zh, anim.buffEffect.text.text);
+            Assert.NotNull(anim.buffEffect.effect);
+            EngineLoop.Run(60 * buff.effect[1] + 10);
+            Assert.False(anim.buffEffect.gameObject.activeSelf);
+
+            anim.Clear();
+            Assert.Equal(0, anim.GetIconStatus());
+            GameObject go = patient.go;
+            LuaCreator.PushEntity(patient);
+            Assert.Same(go, LuaCreator.CreatorPerson(40001).go);
+        }
+
+        [Fact]
         public void VisitedAndNpcHospitals_BuildAndGoingHomeRebuildsOwn()
         {
             NewScene();
