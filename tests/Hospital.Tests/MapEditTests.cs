@@ -225,5 +225,31 @@ namespace Hospital.Tests
             Assert.False(Tool.Contain(ref cell.layer, ref walkable));
             GameMgr.SubmitEdit();
         }
+
+        [Fact]
+        public void AreaDraw_OutlinesArea1_AndGoesByItselfOrWhenClosed()
+        {
+            NewScene();
+            BuildHome(Profile());
+            // The shipped area 1 is plot 1, a rectangle whose cells the build wrote to the map: its
+            // outline turns at the four corners and comes back to the first.
+            Tool.CreateAreaDraw(1, true);
+            GameObject outline = Collector.GetAreaDraw(1);
+            Assert.Equal(5, outline.GetComponent<LineRenderer>().positionCount);
+            Assert.Same(GameMgr.DrawRoot, outline.transform.parent);
+            for (int i = 0; i < 300 && outline; i++)
+                EngineLoop.RunFrame();
+            Assert.True(outline == null);
+
+            // Drawn to stay, it is there until the area is closed.
+            Tool.CreateAreaDraw(1, false);
+            outline = Collector.GetAreaDraw(1);
+            for (int i = 0; i < 300; i++)
+                EngineLoop.RunFrame();
+            Assert.True(outline != null);
+            Tool.CloseArea(1);
+            EngineLoop.RunFrame();
+            Assert.Null(Collector.GetAreaDraw(1));
+        }
     }
 }

@@ -6,8 +6,8 @@ using Xunit;
 
 namespace Hospital.Tests
 {
-    // Tweens, local data and the clipboard, run on the engine stand-in with the Resources of src/ and a persistent
-    // folder of the test class.
+    // Tweens, local data, the clipboard and the button click, run on the engine stand-in with the Resources of src/
+    // and a persistent folder of the test class.
     [Collection("Engine")]
     public class UiPlatformTests : IClassFixture<UiPlatformTests.Folder>
     {
@@ -89,6 +89,54 @@ namespace Hospital.Tests
             Assert.Equal("invite-CODE-123", CopyAndPaste.GetText());
             CopyAndPaste.SetText("invite-CODE-456");
             Assert.Equal("invite-CODE-456", CopyAndPaste.GetText());
+        }
+
+        // A click on a Button with ButtonEx plays the click sound on SoundManager's button source
+        // and the press animation ButtonEx added, both from their shipped bundles; a button named
+        // Close plays the close sound.
+        [Fact]
+        public void ButtonExClickPlaysTheClickSoundAndThePressAnimation()
+        {
+            string hotfix = Path.Combine(TestPaths.Repo(), "hotfix");
+            string[] shipped = { ProjectSettings.Platform, "common/sound/soundeff/sfx_uclickbtn", "common/sound/soundeff/sfx_uclickbtnclose", "common/animators/ui_button_3_btn_text" };
+            foreach (string file in shipped)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(HotFix.BaseJob.GetPath(file)));
+                File.Copy(Path.Combine(hotfix, file), HotFix.BaseJob.GetPath(file), true);
+            }
+            LoadMgr.Clean();
+            // The Cache scene's sound object, its sources set before Awake.
+            var sound = new GameObject("SoundManager");
+            sound.SetActive(false);
+            SoundManager sounds = sound.AddComponent<SoundManager>();
+            sounds.music = sound.AddComponent<AudioSource>();
+            sounds.soundEff = sound.AddComponent<AudioSource>();
+            sounds.BuildingSound = sound.AddComponent<AudioSource>();
+            sounds.RescueSound = sound.AddComponent<AudioSource>();
+            sounds.ButtonSound = sound.AddComponent<AudioSource>();
+            sound.SetActive(true);
+            try
+            {
+                var go = new GameObject("Buy");
+                go.AddComponent<UnityEngine.UI.Button>();
+                ButtonEx button = go.AddComponent<ButtonEx>();
+                go.GetComponent<UnityEngine.UI.Button>().OnPointerClick(new UnityEngine.EventSystems.PointerEventData(null));
+                Assert.Equal("sfx_UClickBTN", sounds.ButtonSound.clip.name);
+                Assert.True(sounds.ButtonSound.isPlaying);
+                Assert.True(button.ani.isPlaying);
+
+                var close = new GameObject("Close");
+                close.AddComponent<UnityEngine.UI.Button>();
+                close.AddComponent<ButtonEx>();
+                close.GetComponent<UnityEngine.UI.Button>().OnPointerClick(new UnityEngine.EventSystems.PointerEventData(null));
+                Assert.Equal("sfx_UClickBTNclose", sounds.ButtonSound.clip.name);
+            }
+            finally
+            {
+                UnityEngine.Object.Destroy(sound);
+                LoadMgr.Clean();
+                foreach (string file in shipped) File.Delete(HotFix.BaseJob.GetPath(file));
+            }
         }
     }
 }
