@@ -137,8 +137,8 @@ public class AreaMaskRender : MonoBehaviour
             mainTex.Apply();
 
 
-            // Renderers are reused by index and only ever added; lineRenderers beyond
-            // linesDatas.Count keep their old state.
+            // Renderers are reused by index and only ever added; those beyond linesDatas.Count
+            // are hidden.
             for (int i = 0; i < linesDatas.Count; i++)
             {
                 if (lineRenderers.Count <= i)
@@ -154,6 +154,10 @@ public class AreaMaskRender : MonoBehaviour
                 line.material.SetTextureScale("_MainTex", new Vector2(lineLengths[i] * tttt, 1));
 
                 line.SetPositions(linesDatas[i]);
+            }
+            for (int i = linesDatas.Count; i < lineRenderers.Count; i++)
+            {
+                lineRenderers[i].gameObject.SetActive(false);
             }
         }
         catch (Exception)

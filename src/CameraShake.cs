@@ -77,12 +77,10 @@ public class CameraShake : MonoBehaviour
 			{
 				this.camera3D.transform.localPosition = new Vector3(this.camera3D.transform.localPosition.x, this.camera3D.transform.localPosition.y - 5f, this.camera3D.transform.localPosition.z);
 			}
-			// At the end the camera snaps to the zero position and identity rotation, not to the
-			// saved origin.
 			if (this.shakeIntensity <= 0f)
 			{
-				this.camera3D.transform.localPosition = Vector3.zero;
-				this.camera3D.transform.localRotation = Quaternion.identity;
+				this.camera3D.transform.localPosition = this.originPosition;
+				this.camera3D.transform.localRotation = this.originRotation;
 			}
 		}
 	}

@@ -46,12 +46,9 @@ public class NumberAnimEffect : MonoBehaviour
         isPlaying_ = true;
     }
 
-    /// <summary>
-    /// Unlike PlayFloat, this leaves isFloat as it was, so an earlier fractional PlayFloat keeps
-    /// the output in decimals.
-    /// </summary>
     public virtual void Play(int startNum, int add)
     {
+        isFloat = false;
         startNum_ = startNum;
         addNum_ = add;
         startTime_ = Time.time;
@@ -69,6 +66,7 @@ public class NumberAnimEffect : MonoBehaviour
         // Stores the colour before green is applied so OnEndPlaying can restore it.
         preColor_ = targetLabel.color;
         isTurnBackColor_ = isTurnBackColor;
+        isFloat = false;
         startNum_ = startNum;
         addNum_ = add;
         startTime_ = Time.time;

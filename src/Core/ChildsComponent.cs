@@ -96,17 +96,13 @@ namespace Core
             }
             return null;
         }
-        /// <summary>
-        /// Unlike Find(string), this has no fallback, so it returns null for any path not in
-        /// m_Path.
-        /// </summary>
         public GameObject FindGO(string path)
         {
             if (m_Path.ContainsKey(path))
             {
                 return m_Path[path].transform.gameObject;
             }
-            return null;
+            return root.Find(path)?.gameObject;
         }
 
         /// <summary>

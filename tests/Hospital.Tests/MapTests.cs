@@ -421,5 +421,22 @@ namespace Hospital.Tests
             Assert.Equal(goal.x, patient.go.transform.position.x, 3);
             Assert.Equal(goal.y, patient.go.transform.position.y, 3);
         }
+
+        [Fact]
+        public void AreaMask_HidesTheOutlineOfAnAreaOnceItIsShown()
+        {
+            NewScene();
+            BuildHome(Profile());
+            // The shipped area 1 shows at level 1: below it the area is outlined.
+            LineRenderer outline = Assert.Single(RealtimeData.areaRender.lineRenderers);
+            Assert.True(outline.gameObject.activeSelf);
+
+            // The level is reached and the mask rebuilt, as GameMgr's thread does: no outline is left.
+            RealtimeData.Main.level = 1;
+            RealtimeData.areaRender.SetTexture();
+            EngineLoop.RunFrame();
+            Assert.False(outline.gameObject.activeSelf);
+            RealtimeData.Main.level = 0;
+        }
     }
 }

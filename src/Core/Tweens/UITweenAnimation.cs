@@ -55,10 +55,8 @@ namespace Core.Tweens
 				}
 			}
 			if (!alpha.complete) {
-				// The alpha pass reads postion.time and postion.delay, so the fade starts on the
-				// position's clock. Only its length comes from alpha.duration.
-				deltaTime = Time.time - postion.time;
-				curdua = deltaTime - postion.delay;
+				deltaTime = Time.time - alpha.time;
+				curdua = deltaTime - alpha.delay;
 				if (curdua > 0f) {
 					float num = 1f;
 					if (rollback) {
