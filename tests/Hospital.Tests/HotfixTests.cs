@@ -222,6 +222,37 @@ namespace Hospital.Tests
             }
         }
 
+        // A Lua function goes where C# takes a delegate: a Button's onClick listener and the end
+        // callback of NumberAnimEffect.Play (a VoidDelegate) both call back into Lua.
+        [Fact]
+        public void LuaFunctionsBecomeTheDelegatesCSharpTakes()
+        {
+            var button = new GameObject("button").AddComponent<UnityEngine.UI.Button>();
+            var effect = new GameObject("effect").AddComponent<NumberAnimEffect>();
+            effect.targetLabel = effect.gameObject.AddComponent<UnityEngine.UI.Text>();
+            int finished = 0;
+            Action onFinish = () => finished++;
+            GlobalEvent.onLoginFinish += onFinish;
+            try
+            {
+                LuaMgr.I.AddLoader(MainScript("local G = CS.UnityEngine.GameObject\n" +
+                    "G.Find('button'):GetComponent('Button').onClick:AddListener(function() CS.GlobalEvent.OnLoginFinish() end)\n" +
+                    "G.Find('effect'):GetComponent('NumberAnimEffect'):Play(0, 5, true, function() CS.GlobalEvent.OnLoginFinish() end)"));
+                LuaMgr.Start();
+
+                button.onClick.Invoke();
+                Assert.Equal(1, finished);
+                for (int i = 0; i < 100 && finished < 2; i++) EngineLoop.RunFrame();
+                Assert.Equal(2, finished);
+            }
+            finally
+            {
+                GlobalEvent.onLoginFinish -= onFinish;
+                LuaMgr.I.OnDestroy();
+                EngineLoop.Reset();
+            }
+        }
+
         private static XLua.LuaEnv.CustomLoader MainScript(string text)
         {
             return (ref string path) => path == LuaMgr.MAIN ? Encoding.UTF8.GetBytes(text) : null;

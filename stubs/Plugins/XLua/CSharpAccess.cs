@@ -2,7 +2,8 @@
 // CS.A.B looks up the type "A.B" in the loaded assemblies, else gives the namespace table "A.B".
 // A type is given to Lua as MoonSharp static userdata whose descriptor adds xLua's forms to MoonSharp's
 // own (StandardUserDataDescriptor): calling the type constructs it, and an event is a function taking
-// '+' or '-' and a Lua function.
+// '+' or '-' and a Lua function. A Lua function given where C# takes a delegate (a parameter or field
+// of a type that reaches Lua) becomes a delegate of that type, as with events.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,6 +11,7 @@ using System.Linq.Expressions;
 using System.Reflection;
 using MoonSharp.Interpreter;
 using MoonSharp.Interpreter.Interop;
+using MoonSharp.Interpreter.Interop.RegistrationPolicies;
 
 namespace XLua
 {
@@ -149,7 +151,30 @@ namespace XLua
 			return DynValue.Void;
 		}
 
-		// A delegate of the event's type whose call runs the Lua function with the arguments.
+		// MoonSharp's automatic registration; each type registered adds a conversion from a Lua function
+		// to every delegate type its methods, constructors and fields take.
+		internal sealed class RegistrationPolicy : IRegistrationPolicy
+		{
+			readonly IRegistrationPolicy m_Inner = InteropRegistrationPolicy.Automatic;
+
+			public IUserDataDescriptor HandleRegistration(IUserDataDescriptor newDescriptor, IUserDataDescriptor oldDescriptor)
+			{
+				if (newDescriptor != null)
+				{
+					const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
+					Type type = newDescriptor.Type;
+					IEnumerable<Type> taken = type.GetMethods(flags).Cast<MethodBase>().Concat(type.GetConstructors())
+						.SelectMany(m => m.GetParameters().Select(p => p.ParameterType)).Concat(type.GetFields(flags).Select(f => f.FieldType));
+					foreach (Type t in taken.Where(t => t.IsSubclassOf(typeof(MulticastDelegate)) && !t.ContainsGenericParameters).Distinct())
+						Script.GlobalOptions.CustomConverters.SetScriptToClrCustomConversion(DataType.Function, t, v => MakeDelegate(t, v.Function));
+				}
+				return m_Inner.HandleRegistration(newDescriptor, oldDescriptor);
+			}
+
+			public bool AllowTypeAutoRegistration(Type type) => m_Inner.AllowTypeAutoRegistration(type);
+		}
+
+		// A delegate of the given type whose call runs the Lua function with the arguments.
 		static Delegate MakeDelegate(Type delegateType, Closure function)
 		{
 			MethodInfo invoke = delegateType.GetMethod("Invoke");

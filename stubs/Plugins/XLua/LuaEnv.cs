@@ -4,7 +4,8 @@
 //     exception becomes a Lua error, and none giving anything is "module 'x' not found";
 //   - CS.Name.Space.Type reaches any public C# type: static members with '.', instance members with ':',
 //     CS.Type(...) constructs, CS.Type.someEvent('+', fn) / ('-', fn) adds / removes a Lua function as a
-//     handler of a C# event (obj:someEvent('+', fn) for an instance event);
+//     handler of a C# event (obj:someEvent('+', fn) for an instance event); a Lua function passed where
+//     C# takes a delegate (obj.onClick:AddListener(fn)) becomes that delegate;
 //   - print writes to UnityEngine.Debug.Log;
 //   - a Lua error comes out of DoString (and out of a Lua event handler) as a LuaException.
 // Dispose removes the event handlers the env added.
@@ -12,7 +13,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using MoonSharp.Interpreter;
-using MoonSharp.Interpreter.Interop;
 using MoonSharp.Interpreter.Loaders;
 
 namespace XLua
@@ -28,7 +28,7 @@ namespace XLua
 
 		static LuaEnv()
 		{
-			UserData.RegistrationPolicy = InteropRegistrationPolicy.Automatic;
+			UserData.RegistrationPolicy = new CSharpAccess.RegistrationPolicy();
 		}
 
 		public LuaEnv()
