@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using Newtonsoft.Json.Linq;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
@@ -157,6 +158,36 @@ namespace Hospital.Tests
                 Debug.logMessageReceived -= onLog;
             }
             Assert.DoesNotContain(log, l => l.Contains("PaySuccessNotification"));
+        }
+
+        // The start's Init scene holds the SDK message handler: a login message sent to its object
+        // as the native side does sets the account and finishes the account login.
+        [Fact]
+        public void LoginMessageToTheInitScenesSdkHandlerSetsTheAccount()
+        {
+            EngineLoop.Reset();
+            Program.RegisterScenes();
+            // The boot's steps are held back: they would wait for the servers.
+            UnityEngine.Events.UnityAction<Scene, LoadSceneMode> holdBoot = (scene, mode) => GameObject.Find("hotfix").SetActive(false);
+            SceneManager.sceneLoaded += holdBoot;
+            SceneManager.LoadScene("Init");
+            EngineLoop.RunFrame();
+            SceneManager.sceneLoaded -= holdBoot;
+            int finished = 0;
+            Action onFinish = () => finished++;
+            GlobalEvent.onAccountLoginFinish += onFinish;
+            try
+            {
+                GameObject.Find("MobileSDKPlatformMsgHandler").SendMessage("kLoginNotification", "{\"userId\":\"u-7\"}");
+            }
+            finally
+            {
+                GlobalEvent.onAccountLoginFinish -= onFinish;
+                EngineLoop.Reset();
+            }
+            Assert.Equal(1, finished);
+            Assert.Equal("u-7", VersionInfo.AccountID);
+            Assert.Equal("u-7_" + ProjectSettings.Inst.platformData.SdkType, VersionInfo.LoginID);
         }
 
         // The window id table comes from its hotfix bundle (hotfix/common/configs/uiidallocation):
