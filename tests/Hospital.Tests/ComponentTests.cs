@@ -11,11 +11,6 @@ namespace Hospital.Tests
     [Collection("Engine")]
     public class ComponentTests
     {
-        static void RunFrames(int frames)
-        {
-            for (int i = 0; i < frames; i++) EngineLoop.RunFrame();
-        }
-
         [Fact]
         public void CameraShake_EndsWithTheCameraBackWhereItStarted()
         {
@@ -26,9 +21,9 @@ namespace Hospital.Tests
             CameraShake shake = CameraShake.Create(new GameObject("shake"), camera, 0.002f, 3f);
 
             shake.Execute(0.1f, 3f, true);
-            RunFrames(1);
+            EngineLoop.Run(1);
             Assert.NotEqual(new Vector3(1f, 2f, -10f), camera.transform.localPosition);
-            RunFrames(40);
+            EngineLoop.Run(40);
             Assert.Equal(new Vector3(1f, 2f, -10f), camera.transform.localPosition);
             Assert.Equal(rest, camera.transform.localRotation);
         }
@@ -41,15 +36,15 @@ namespace Hospital.Tests
             anim.targetLabel = label;
 
             anim.PlayFloat(1.5f, 2.25f);
-            RunFrames(70);
+            EngineLoop.Run(70);
             anim.Play(0, 10);
-            RunFrames(70);
+            EngineLoop.Run(70);
             Assert.Equal("10", label.text);
 
             anim.PlayFloat(1.5f, 2.25f);
-            RunFrames(70);
+            EngineLoop.Run(70);
             anim.Play(0, 5, false, null);
-            RunFrames(70);
+            EngineLoop.Run(70);
             Assert.Equal("5", label.text);
         }
 
@@ -65,11 +60,11 @@ namespace Hospital.Tests
 
             // From 1 to 0 over a second, after half a second.
             tween.Begin(false);
-            RunFrames(15);
+            EngineLoop.Run(15);
             Assert.Equal(1f, image.color.a);
-            RunFrames(45);
+            EngineLoop.Run(45);
             Assert.InRange(image.color.a, 0.4f, 0.6f);
-            RunFrames(40);
+            EngineLoop.Run(40);
             Assert.Equal(0f, image.color.a);
             Assert.False(tween.enabled);
         }

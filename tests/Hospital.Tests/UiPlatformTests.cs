@@ -105,16 +105,11 @@ namespace Hospital.Tests
                 File.Copy(Path.Combine(hotfix, file), HotFix.BaseJob.GetPath(file), true);
             }
             LoadMgr.Clean();
-            // The Cache scene's sound object, its sources set before Awake.
-            var sound = new GameObject("SoundManager");
-            sound.SetActive(false);
-            SoundManager sounds = sound.AddComponent<SoundManager>();
-            sounds.music = sound.AddComponent<AudioSource>();
-            sounds.soundEff = sound.AddComponent<AudioSource>();
-            sounds.BuildingSound = sound.AddComponent<AudioSource>();
-            sounds.RescueSound = sound.AddComponent<AudioSource>();
-            sounds.ButtonSound = sound.AddComponent<AudioSource>();
-            sound.SetActive(true);
+            // The start's Cache scene, with its sound object.
+            Program.RegisterScenes();
+            UnityEngine.SceneManagement.SceneManager.LoadScene("Cache");
+            EngineLoop.RunFrame();
+            SoundManager sounds = SoundManager.Inst;
             try
             {
                 var go = new GameObject("Buy");
@@ -133,7 +128,7 @@ namespace Hospital.Tests
             }
             finally
             {
-                UnityEngine.Object.Destroy(sound);
+                UnityEngine.Object.Destroy(sounds.gameObject);
                 LoadMgr.Clean();
                 foreach (string file in shipped) File.Delete(HotFix.BaseJob.GetPath(file));
             }
