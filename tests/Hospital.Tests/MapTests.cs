@@ -303,6 +303,17 @@ namespace Hospital.Tests
             EngineLoop.Run(40);
             Assert.Equal("status_11_1", anim.statusIcon.icon.sprite.name);
 
+            // Status 14 hides the body but not the patient: its nine frames go on, and Reborn shows
+            // the body again.
+            anim.SetStatusIcon(14, true);
+            Assert.False(anim.target.gameObject.activeSelf);
+            Assert.True(anim.statusIcon.gameObject.activeInHierarchy);
+            EngineLoop.Run(10);
+            Assert.NotEqual("status_14_0", anim.statusIcon.icon.sprite.name);
+            anim.SetStatusIcon(14, false);
+            anim.Reborn(40001);
+            Assert.True(anim.target.gameObject.activeSelf);
+
             // 75 s of cure show as 00:01:15, then count down once a second.
             anim.SetCureState(true, 75);
             Assert.Equal("n1", anim.cureCD.minute1.sprite.name);
