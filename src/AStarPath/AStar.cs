@@ -215,7 +215,7 @@ namespace AStarPath
             if (isLimit)
             {
                 count += 1;
-                if (findCount <= count)
+                if (findCount <= count && !_openList.IsEmpty())
                 {
                     PathNode tempPathNode = _openList.Pop();
                     _closeList.Add(tempPathNode.position, tempPathNode);
