@@ -25,6 +25,8 @@ public class AnimationCtr : MonoBehaviour
 
 	public void Play(params string[] strs)
 	{
+		CancelInvoke("PlayByName");
+		CancelInvoke("PlayByIndex");
 		clipNames = strs;
 		curSort = 0;
 		PlayByName();
@@ -66,6 +68,8 @@ public class AnimationCtr : MonoBehaviour
 
 	public void Play(params int[] indexs)
 	{
+		CancelInvoke("PlayByName");
+		CancelInvoke("PlayByIndex");
 		clipIndexs = indexs;
 		curSort = 0;
 		PlayByIndex();
