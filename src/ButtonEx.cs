@@ -60,9 +60,9 @@ public class ButtonEx : MonoBehaviour
                 CreateAni("ui_button_3_btn_text");
             }
         }
-        // If isAni is false and no Animation was assigned, ani is still null here and this loop
-        // throws.
-        if (!string.IsNullOrEmpty(loopAniName))
+        // If isAni is false and no Animation was assigned, ani is still null here and the loop
+        // clip is skipped.
+        if (ani != null && !string.IsNullOrEmpty(loopAniName))
         {
             bool has = false;
             foreach (AnimationState item in ani)
