@@ -72,7 +72,7 @@ public class CL{
 			if(i>0){
 				sb.Append(';');
 			}
-			sb.Append(arr.GetValue(i));
+			sb.Append(arr[i/arr.GetLength(1),i%arr.GetLength(1)]);
 		}
 		sb.Append(']');
 		Debug.Log(sb.ToString());
