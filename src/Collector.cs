@@ -1089,7 +1089,7 @@ public class Collector
                     funcIds.Add(entity.partId);
                 if (string.IsNullOrEmpty(entity.roomKey))
                 {
-                    Prop p = XmlMgr.Inst.props.GetDataById(entity.partId);
+                    Prop p = XmlMgr.Inst.props.GetDataById(entity.propId);
                     if (GMatch.IsReception(p.subtype) || entity.partId == 29002 || entity.partId == 29006)
                         departments.Add(entity);
                     else if (GMatch.IsStool(p.subtype) || GMatch.IsDrinkMachine(p.subtype) || GMatch.IsNewsstand(p.subtype) || GMatch.IsSnackMachine(p.subtype))
