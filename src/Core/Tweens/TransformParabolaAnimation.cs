@@ -72,9 +72,9 @@ namespace Core.Tweens
 			if (position.p0.x != position.p2.x) {
 				int sign = (int)Mathf.Sign(position.p2.x - position.p0.x);
 				Vector3 localScale = position.target.localScale;
-				// In world space the sign is multiplied by this object's lossy x scale, so the
-				// flip takes the parent's scale into account.
-				localScale.x = (position.worldSpace ? sign * base.transform.lossyScale.x : sign) * Mathf.Abs(localScale.x);
+				// In world space the sign is multiplied by the sign of this object's lossy x scale,
+				// so the flip takes the parent's scale into account.
+				localScale.x = (position.worldSpace ? sign * Mathf.Sign(base.transform.lossyScale.x) : sign) * Mathf.Abs(localScale.x);
 				position.target.localScale = localScale;
 			}
 			if (scale.target != null) {
