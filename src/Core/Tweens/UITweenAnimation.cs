@@ -30,6 +30,7 @@ namespace Core.Tweens
 		public void Begin(bool rollback)
 		{
 			this.rollback = rollback;
+			base.enabled = true;
 			postion.Begin(rollback);
 			alpha.Begin(rollback);
 			// Any callback set before Begin is cleared. It has to be assigned after calling Begin.
