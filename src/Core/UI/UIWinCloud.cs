@@ -55,10 +55,11 @@ namespace Core.UI
 			// Does nothing until Initialize has found the tween, or after OnTweenComplete has
 			// cleared it.
 			if (tweenAnimation != null) {
+				tweenAnimation.onComplete.RemoveListener(OnTweenComplete);
 				tweenAnimation.Begin(rollback);
 				if (rollback) {
-					// The window closes only after a rollback play. A listener is added on every
-					// rollback call, so repeated calls add more.
+					// The window closes only after a rollback play. At most one listener is
+					// registered at a time.
 					tweenAnimation.onComplete.AddListener(OnTweenComplete);
 				}
 			}
@@ -67,6 +68,9 @@ namespace Core.UI
 		public static void OnTweenComplete()
 		{
 			// Cleared before Close, so Begin calls made during shutdown do nothing.
+			if (tweenAnimation != null) {
+				tweenAnimation.onComplete.RemoveListener(OnTweenComplete);
+			}
 			tweenAnimation = null;
 			Close();
 		}
