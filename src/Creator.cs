@@ -81,8 +81,7 @@ public class Creator
         var rowLen = RealtimeData.Size.row;
         var columnLen = RealtimeData.Size.coloum;
         StringBuilder sb = new StringBuilder();
-        // sb is never written to, so the catch logs an empty string and swallows the exception; a
-        // partly built map can remain.
+        // sb is never written to; the catch logs the exception and passes it on to the caller.
         try
         {
             if (map.data == null)
@@ -117,9 +116,11 @@ public class Creator
                     }
                 }
         }
-        catch (Exception)
+        catch (Exception e)
         {
             Debug.Log(sb.ToString());
+            Debug.LogException(e);
+            throw;
         }
     }
 
