@@ -155,8 +155,8 @@ public class CureCdAnimation : MonoBehaviour
 	public void CountDownPercent()
 	{
 		// Progress runs from 0 toward 100 as time drops. maxTime of zero would divide by zero, and
-		// 100% would need three digits, but only two are written here.
-		int num = Mathf.RoundToInt((float)(this.maxTime - this.time) * 1f / (float)this.maxTime * 100f);
+		// 100% would need three digits, so only up to 99 is shown.
+		int num = Mathf.Min(Mathf.RoundToInt((float)(this.maxTime - this.time) * 1f / (float)this.maxTime * 100f), 99);
 		this.text0.sprite = this.GetSprite(string.Format("n{0}", num / 10));
 		this.text1.sprite = this.GetSprite(string.Format("n{0}", num % 10));
 		// The "n10" sprite stands in the last slot instead of a digit.
