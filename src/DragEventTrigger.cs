@@ -27,16 +27,19 @@ public class DragEventTrigger : MonoBehaviour, IBeginDragHandler, IDragHandler, 
     {
         SetPressEnabled(false);
         rect = transform.GetComponent<RectTransform>();
+        Vector2 localPos;
+        if (RectTransformUtility.ScreenPointToLocalPointInRectangle(rect.parent as RectTransform, eventData.position, eventData.pressEventCamera, out localPos))
+            offset = rect.anchoredPosition - localPos;
         Debug.LogWarning("OnBeginDrag!!!");
         onBeginDrag.Invoke();
     }
     public void OnDrag(PointerEventData eventData)
     {
         Vector2 localPos = default(Vector2);
-        // The pointer's local position is added to the anchored position on every drag event.
-        if (RectTransformUtility.ScreenPointToLocalPointInRectangle(rect, eventData.position, eventData.enterEventCamera, out localPos))
+        // The anchored position follows the pointer, keeping the offset taken when the drag began.
+        if (RectTransformUtility.ScreenPointToLocalPointInRectangle(rect.parent as RectTransform, eventData.position, eventData.pressEventCamera, out localPos))
         {
-            rect.anchoredPosition += localPos;
+            rect.anchoredPosition = localPos + offset;
         }
         onDrag.Invoke();
         Debug.LogWarning("OnDrag!!!");
