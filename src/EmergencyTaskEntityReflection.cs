@@ -185,7 +185,7 @@ public sealed partial class EmergencyTaskEntity : pb::IMessage<EmergencyTaskEnti
     if (other == null) {
       return;
     }
-    taskInfo_.Add(other.taskInfo_);
+    taskInfo_.MergeFrom(other.taskInfo_);
     if (other.NextRefreshTime != 0L) {
       NextRefreshTime = other.NextRefreshTime;
     }
