@@ -310,7 +310,7 @@ public class EntityWall : EntityBase
                     {
                         if (this.weight >= sort.weight)
                         {
-                            if (sort.weight <= this.weight)
+                            if (sort.weight >= this.weight)
                             {
                                 if (this.c >= sort.c)
                                 {
