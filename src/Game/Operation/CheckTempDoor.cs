@@ -71,9 +71,9 @@ namespace Game.Operation
 				if (item.Value == 3 || item.Value == 12)
 				{
 					Cell cell2 = Tool.GetCell(cell.r, cell.c - 1);
-					// If the neighbour fails, the loop stops with result still true from the first
-					// cell, so the method can return true even though the second check failed.
-					if (!CanDropTempDoor(ref state, cell2, partData, item.Value, room, wallIndex))
+					// If the neighbour fails, the loop stops with result false.
+					result = CanDropTempDoor(ref state, cell2, partData, item.Value, room, wallIndex);
+					if (!result)
 						break;
 					entity.r = cell2.r;
 					entity.c = cell2.c;
@@ -81,7 +81,8 @@ namespace Game.Operation
 				else
 				{
 					Cell cell3 = Tool.GetCell(cell.r + 1, cell.c);
-					if (!CanDropTempDoor(ref state, cell3, partData, item.Value, room, wallIndex))
+					result = CanDropTempDoor(ref state, cell3, partData, item.Value, room, wallIndex);
+					if (!result)
 						break;
 					entity.r = cell3.r;
 					entity.c = cell3.c;
