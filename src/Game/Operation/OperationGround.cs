@@ -28,7 +28,7 @@ namespace Game.Operation
                 return;
             for (int i = 0; i < arr.Length; i++)
             {
-                if (arr[i] == null)
+                if (arr[i] == null || cache.Contains(arr[i].index))
                     continue;
                 cache.Add(arr[i].index);
                 // Bit i of gIndex records which slot of the tile array hit this cell, e.g. slot 2
