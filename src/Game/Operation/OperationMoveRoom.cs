@@ -125,7 +125,7 @@ namespace Game.Operation
        /// <summary>
        /// 旋转索引
        /// </summary>
-        private byte[] rotateindex = new byte[16] { 0, 4, 1, 5, 8, 12, 0, 13, 2,0, 3, 7, 10, 14, 11, 15 };
+        private byte[] rotateindex = new byte[16] { 0, 4, 1, 5, 8, 12, 9, 13, 2,6, 3, 7, 10, 14, 11, 15 };
         /// <summary>
         /// Resets all per-move caches and flags; doorCanDrop and newdoorCanDrop are left false.
         /// </summary>
@@ -492,6 +492,7 @@ namespace Game.Operation
 
             isCanDrop = true;
             IsCanDroopRoom(ref pos);
+            isCanDrop &= doorCanDrop || newdoorCanDrop;
 
             // Commits only if the final spot is still valid; cells are copied from the chosen
             // cache, with building-occupied and door bits removed, and only department cells join
@@ -763,7 +764,7 @@ namespace Game.Operation
 
         /// <summary>
         /// Undoes one failed turn: the Temp cells get back the values from the last accepted rotate
-        /// cache, and parts get back their rotate cache data. Door cells are not touched here.
+        /// cache, and parts get back their rotate cache data. Door cells are restored the same way.
         /// </summary>
         private void RestRotateData()
         {
@@ -775,6 +776,16 @@ namespace Game.Operation
             for (int i = 0; i < tempCells2.Count; i++)
             {
                 TempCacheCells[tempCells2[i].index] = tempCells1[i];
+                tempCells2[i].CopyTo(tempCells1[i]);
+            }
+            tempCells1.Clear();
+            tempCells1.AddRange(TempDoorCells.Values);
+            TempDoorCells.Clear();
+            tempCells2.Clear();
+            tempCells2.AddRange(rotateDoorCells.Values);
+            for (int i = 0; i < tempCells2.Count; i++)
+            {
+                TempDoorCells[tempCells2[i].index] = tempCells1[i];
                 tempCells2[i].CopyTo(tempCells1[i]);
             }
 
@@ -1187,14 +1198,19 @@ namespace Game.Operation
                 return;
             }
             center = null;
-            // Nothing is committed when the drop is invalid, but Clear still runs. plotGroup stays
-            // set in that case, so the next Start returns early.
+            // Nothing is committed when the drop is invalid; the room is then put back as on
+            // Cancel.
             if (DropRoom())
             {
                 PlotGroup plot = plotGroup;
                 ProcessOperationData.GetplotCell(plot);
                 plot.wall.Grouping();
                 plotGroup = null;
+            }
+            else
+            {
+                Cancel(world);
+                return;
             }
             Clear();
 
