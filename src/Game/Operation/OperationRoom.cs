@@ -111,7 +111,7 @@ namespace Game.Operation
             for (int i = 0; i < arr.Length; i++)
             {
                 GetNeerCells(arr, i);
-                if (Cache.room.Any.Contains(tem[0].index) || Cache.room.Any.Contains(tem[1].index)) return true;
+                if ((tem[0] != null && Cache.room.Any.Contains(tem[0].index)) || (tem[1] != null && Cache.room.Any.Contains(tem[1].index))) return true;
             }
             return false;
         }
