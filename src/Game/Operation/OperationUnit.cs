@@ -1507,6 +1507,11 @@ namespace Game.Operation
             moving = true;
             count = 0;
             curEntity = Collector.GetEntity(a) as EntityPart;
+            if (curEntity == null)
+            {
+                Debug.Log("取不到实体数据");
+                return;
+            }
             curProp = XmlMgr.Inst.props.GetDataById(curEntity.propId);
             GameMgr.CurEditorUnit = a;
             ProcessOperationData.CheckHide();
@@ -1522,13 +1527,6 @@ namespace Game.Operation
                 plotGroup = RealtimeData.Main.plot;
             }
 
-            // curEntity has already been read above, so this check only catches a null from the
-            // lookup after that use.
-            if (curEntity == null)
-            {
-                Debug.Log("取不到实体数据");
-                return;
-            }
             PreAnchorCell = Tool.GetCell(curEntity.r, curEntity.c);
             preRotate = curEntity.rotate;
             offset = Tool.Cell2WorldV3(curEntity.r, curEntity.c) - world;
