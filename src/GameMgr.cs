@@ -103,8 +103,9 @@ public class GameMgr {
         // The map draw system is added last so its main-thread Update sees the edits made by every
         // earlier system this frame.
         systems.Add(mapDrawSystem);
-        // Init is called again after each Logout clears oper and systems, so this handler is added
-        // once per Init call.
+        // Init is called again after each Logout clears oper and systems, so the handler is removed
+        // before it is added to keep a single subscription.
+        GlobalEvent.luaOperationData -= ProcessOperationData.Process;
         GlobalEvent.luaOperationData += ProcessOperationData.Process;
     }
 
