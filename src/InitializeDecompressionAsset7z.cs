@@ -39,8 +39,14 @@ public class InitializeDecompressionAsset7z : InitializeSectionBase, SZip.ICallb
 
     public void OnDecompressFailed(Exception ex)
     {
-        progress = 1f;
-        complete = true;
+        UnityEngine.Debug.LogException(ex);
+        VersionVerify verify = VersionInfo.Verify;
+        DownloadInfo info = verify.downloads[index];
+        info.package.downloaded = false;
+        info.package.decompressioned = false;
+        verify.ToDisk();
+        index++;
+        decompressioning = false;
     }
 
     public void OnDecompressSuccess()
