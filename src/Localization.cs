@@ -43,9 +43,10 @@ public static class Localization
 
     public static void OnDefaultReplaceLogic()
     {
-        // m_Collection is never assigned in this class, so the default replace logic throws unless
-        // it is set elsewhere.
-        m_Collection.Clean();
+        // m_Collection is never assigned in this class, so the default replace logic skips it while
+        // it is null.
+        if (m_Collection != null)
+            m_Collection.Clean();
     }
 
     public static string GetContent(string key)
