@@ -51,7 +51,7 @@ public class LuaTool
                     var item = array[i];
                     if(item is Hashtable)
                     {
-                        Table table2 = new Table(key);
+                        Table table2 = new Table(null);
                         larray.Add(table2);
                         iter(table2, item as Hashtable);
                     }else if(item is string)
@@ -60,7 +60,7 @@ public class LuaTool
                     }
                     else
                     {
-                        larray.Add(new KeyValue(null, item.ToString()));
+                        larray.Add(new KeyValue(null, item));
                     }
                 }
                 lua.Add(larray);
@@ -73,7 +73,7 @@ public class LuaTool
             }
             else
             {
-                lua.Add( new KeyValue(key, table[key]));
+                lua.Add( new KeyValue(key, table[key] is string ? "\"" + table[key] + "\"" : table[key]));
             }
         }
     }
@@ -120,7 +120,7 @@ public class LuaTool
         public KeyValue(string key,object value)
         {
             this.key = key;
-            this.value = value.ToString();
+            this.value = value is bool ? value.ToString().ToLower() : value.ToString();
         }
         public void Add(Item value)
         {
