@@ -9,7 +9,7 @@ public class MadhouseBuffEffect : MonoBehaviour
 
 	/// <summary>
 	/// Only the first effect id is used, and id 0 means no effect. Adding an id that is already
-	/// present replaces the entry without pooling the old object.
+	/// present pools the old object and replaces the entry.
 	/// </summary>
 	public void AddEffect(Buff buff)
 	{
@@ -30,6 +30,12 @@ public class MadhouseBuffEffect : MonoBehaviour
 		gameObject.transform.localScale = Vector3.one;
 		gameObject.transform.localPosition = Vector3.zero;
 		MadhouseBuffItem value = new MadhouseBuffItem(num, text, gameObject);
+		MadhouseBuffItem oldItem = null;
+		if (this.buffEffectDic.TryGetValue(num, out oldItem) && oldItem != null)
+		{
+			oldItem.obj.SetActive(false);
+			ObjectPool.Push(oldItem.name, oldItem.obj);
+		}
 		this.buffEffectDic[num] = value;
 	}
 
@@ -96,7 +102,7 @@ public class MadhouseBuffEffect : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The dictionary is not emptied here, so a second Clear pools the same objects again.
+	/// The dictionary is emptied here, so a second Clear pools nothing again.
 	/// </summary>
 	public void Clear()
 	{
@@ -104,5 +110,6 @@ public class MadhouseBuffEffect : MonoBehaviour
 		{
 			madhouseBuffItem.Clear();
 		}
+		this.buffEffectDic.Clear();
 	}
 }
