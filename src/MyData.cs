@@ -477,13 +477,13 @@ public class ScrollEndLess: MonoBehaviour
     /// </summary>
     private int Lerp(int a, int b)
     {
-        if ((a > 0 && b < 0) || (a < 0 && b > 0)) return Mathf.Abs(a + b);
+        if ((a > 0 && b < 0) || (a < 0 && b > 0)) return Mathf.Abs(a) + Mathf.Abs(b);
         else return Mathf.Abs(Mathf.Abs(a) - Mathf.Abs(b));
     }
 
     private float Lerp(float a, float b)
     {
-        if ((a > 0 && b < 0) || (a < 0 && b > 0)) return Mathf.Abs(a + b);
+        if ((a > 0 && b < 0) || (a < 0 && b > 0)) return Mathf.Abs(a) + Mathf.Abs(b);
         else return Mathf.Abs(Mathf.Abs(a) - Mathf.Abs(b));
     }
 
