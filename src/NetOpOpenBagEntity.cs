@@ -71,7 +71,7 @@ public class NetOpOpenBagEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // Server and local clocks are sampled together so later code can add local elapsed
             // time to the server stamp.
