@@ -21,7 +21,7 @@ public class ObjectPool {
             if (entity.isCreating) {
                 // The tag has to match the one CreateGo pops with; objects still being built are
                 // filed under display 290991.
-                Push(XmlMgr.Inst.displays.GetDataById(290991).prefab + "_" + (entity.rotate + 1), entity.go);
+                Push(XmlMgr.Inst.displays.GetDataById(290991).prefab + "_1", entity.go);
             }
             else {
                 // Display ids are partId * 10 + 1; part 2909 gives display 29091.
