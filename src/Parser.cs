@@ -201,6 +201,8 @@ public static class Parser
                 cell.plot = (short)ws.floor_id1;
                 cell.layer |= 6 | Tool.Walk[cell.wIndex];
             }
+            else if (player.plot.plot.Contains(cell.index))
+                player.plot.plot.Remove(cell.index);
             GameMgr.MapDraw.SendDrawSlice(r, c);
         }
         return plotIds;
