@@ -41,6 +41,7 @@ public class PatientBuffEffect : MonoBehaviour
             SetDialog(buff);
         }
         SetEffect(buff);
+        HideWnd();
     }
 
     public void SetDialog(Buff buff)
