@@ -138,7 +138,10 @@ public class ProcessOperationData
                         if (GameMgr.edit.mode != EditorInfo.MODE_OPERPLOTBLOCK)
                         {
                             // 关闭上次操作
-                            GameMgr.Oper[GameMgr.edit.mode - 1].Submit(Vector3.zero);
+                            if (GameMgr.edit.mode != EditorInfo.MODE_FREE)
+                            {
+                                GameMgr.Oper[GameMgr.edit.mode - 1].Submit(Vector3.zero);
+                            }
                             Tool.SetWallAlpha(RealtimeData.Main.plot.wall, true);
                             GameMgr.edit.mode = EditorInfo.MODE_OPERPLOTBLOCK;
                         }
