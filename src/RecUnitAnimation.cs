@@ -37,7 +37,7 @@ public class RecUnitAnimation
             recPos = RealtimeData.Camera.transform.position + new Vector3(-8f, 4f, 0);
             for (int i = 0; i < list.Count; )
             {
-                if ((list[i].entity.position - recPos).magnitude > 0.0001f)
+                if (Time.time - list[i].startTime < 0.5f)
                 {
                     // The item reaches the target 0.5 s after AddRec; Lerp clamps t beyond that.
                     list[i].entity.position = Vector3.Lerp(list[i].startPos, recPos, (Time.time - list[i].startTime) / 0.5f);
@@ -45,8 +45,8 @@ public class RecUnitAnimation
                 }
                 else
                 {
-                    // An item is released only on an update where it already sits within 0.0001 of
-                    // the target. Its object always goes back to the pool, but the entity goes
+                    // An item is released on the first update at least 0.5 s after AddRec.
+                    // Its object always goes back to the pool, but the entity goes
                     // back only when ispush is set.
                     ObjectPool.PushGo(list[i].entity.partId, list[i].entity);//也要放回原队列
                     if(list[i].ispush)
