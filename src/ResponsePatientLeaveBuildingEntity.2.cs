@@ -11,7 +11,7 @@ using scg = global::System.Collections.Generic;
 /// </summary>
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-public sealed class ResponsePatientLeaveBuildingEntity : pb::IMessage<ResponsePatientLeaveBuildingEntity> {
+public sealed partial class ResponsePatientLeaveBuildingEntity : pb::IMessage<ResponsePatientLeaveBuildingEntity> {
   private static readonly pb::MessageParser<ResponsePatientLeaveBuildingEntity> _parser = new pb::MessageParser<ResponsePatientLeaveBuildingEntity>(() => new ResponsePatientLeaveBuildingEntity());
 
   /// <summary>
