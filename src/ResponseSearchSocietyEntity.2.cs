@@ -9,7 +9,7 @@ using scg = global::System.Collections.Generic;
 /// <summary>
 ///权益方-信息列表
 /// </summary>
-public sealed class ResponseSearchSocietyEntity : pb::IMessage<ResponseSearchSocietyEntity> {
+public sealed partial class ResponseSearchSocietyEntity : pb::IMessage<ResponseSearchSocietyEntity> {
   /// <summary>
   /// The parser's factory builds an empty message that MergeFrom(CodedInputStream) then fills field
   /// by field.
