@@ -170,8 +170,10 @@ public class SZip
             outStream.Close();
             inStream.Close();
         }
-        catch (System.Exception)
+        catch (System.Exception e)
         {
+            Debug.LogException(e);
+            arr = null;
         }
         return arr;
     }
