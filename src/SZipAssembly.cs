@@ -80,8 +80,6 @@ public class SZipAssembly
     }
 
     #region Decomoress
-    byte[] header = new byte[4];
-    byte[] filePathBytes = new byte[256];
     // 解压Zip  
     public void DecompressionAsync(string zipPath, SZip.ICallbackInterface callback, bool folder = false)
     {
@@ -100,10 +98,13 @@ public class SZipAssembly
        
         string fileName = Path.GetFileNameWithoutExtension(zipPath);
         string exportFilePath = Path.GetDirectoryName(zipPath)+(asynd.folder?"/"+fileName:"");
-        OS.CreateDirectory(exportFilePath);
-        FileStream inStream = File.OpenRead(zipPath);
+        byte[] header = new byte[4];
+        byte[] filePathBytes = new byte[256];
+        FileStream inStream = null;
         try
         {
+            OS.CreateDirectory(exportFilePath);
+            inStream = File.OpenRead(zipPath);
             //缓存buffer  
             int patchFileLength = 0;
             while (patchFileLength < inStream.Length)
@@ -147,8 +148,8 @@ public class SZipAssembly
             Debug.LogException(e);
         }finally
         {
-            inStream.Close();
-            inStream.Dispose();
+            if (inStream != null) inStream.Close();
+            if (inStream != null) inStream.Dispose();
         }
     }
 
