@@ -13,7 +13,7 @@ public class Slice
 
         public Vector3 center
         {
-            get { return (max - min) * .5f; }
+            get { return (max + min) * .5f; }
         }
         public Vector3 size
         {
