@@ -217,14 +217,14 @@ public sealed partial class SocietyTaskScheduleEntity : pb::IMessage<SocietyTask
     if (other.CurSchedule != 0) {
       CurSchedule = other.CurSchedule;
     }
-    // Adding the maps merges them key by key, so this call adds the keys found only in other. For
-    // each key present in both, other's value should end up in this map.
-    devoteInfo_.Add(other.devoteInfo_);
-    recvInfo_.Add(other.recvInfo_);
+    // Each map is merged key by key, so keys found only in other are added. For
+    // each key present in both, other's value ends up in this map.
+    devoteInfo_.MergeFrom(other.devoteInfo_);
+    recvInfo_.MergeFrom(other.recvInfo_);
     if (other.MySchedule != 0) {
       MySchedule = other.MySchedule;
     }
-    workerInfo_.Add(other.workerInfo_);
+    workerInfo_.MergeFrom(other.workerInfo_);
   }
 
   /// <summary>
