@@ -245,7 +245,7 @@ namespace Systems
                 }
                 GTouch touch2Tr = GInput.GetTouch(touch2.finger);
                 // Pan by the midpoint movement of both fingers since they started.
-                offset = (touch1Tr.startPosition + touch2Tr.startPosition - touch1Tr.position - touch2Tr.position) * 0.5f;
+                offset = (touch1Tr.position + touch2Tr.position - touch1Tr.startPosition - touch2Tr.startPosition) * 0.5f;
 
                 float distance = (touch1Tr.position - touch2Tr.position).magnitude -
                                  (touch1Tr.startPosition - touch2Tr.startPosition).magnitude;
