@@ -228,7 +228,7 @@ namespace Systems
 
                 // Bounds are set by hand from the slice's world corners, not recalculated from
                 // vertices.
-                slice.mesh.bounds = new Bounds(slice.bound.center, slice.bound.size);
+                slice.mesh.bounds = new Bounds(slice.bound.center - slice.offset, slice.bound.size);
 
                 slice.filter.mesh = slice.mesh;
 
