@@ -1299,6 +1299,10 @@ public class Tool
                     break;
                 }
             }
+            if (CellR_C.Contains(GetCell(nr, nc)))
+            {
+                break;
+            }
         }
         DrawArea(go, isAutoClose);
         if (!isAutoClose)
