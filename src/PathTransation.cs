@@ -179,7 +179,10 @@ public class PathTransation : ITransation
         searching = true;
         complate = false;
         sleep = false;
-        TransationmMgr.transations.Add(this);
+        lock (TransationmMgr.transations)
+        {
+            TransationmMgr.transations.Add(this);
+        }
     }
 
     public virtual bool OnCheckPosCanThrough(Vector2i start, Vector2i end, int index)

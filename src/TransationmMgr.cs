@@ -8,12 +8,16 @@ public class TransationmMgr
 
     public static void OnThreadUpdate()
     {
-        if (_temp.Length < transations.Count)
+        int num;
+        lock (transations)
         {
-            Array.Resize(ref _temp, transations.Count);
+            if (_temp.Length < transations.Count)
+            {
+                Array.Resize(ref _temp, transations.Count);
+            }
+            num = Math.Min(transations.Count, 60);
+            transations.CopyTo(0, _temp, 0, transations.Count);
         }
-        int num = Math.Min(transations.Count, 60);
-        transations.CopyTo(0, _temp, 0, transations.Count);
         for (int i = 0; i < num; i++)
         {
             if (_temp[i] != null && !_temp[i].complate && !_temp[i].sleep && !_temp[i].stop)
@@ -25,16 +29,19 @@ public class TransationmMgr
 
     public static void Update()
     {
-        int index = 0;
-        while (index < transations.Count)
+        lock (transations)
         {
-            if (transations[index] == null || transations[index].complate || transations[index].stop)
+            int index = 0;
+            while (index < transations.Count)
             {
-                transations.RemoveAt(index);
-            }
-            else
-            {
-                index++;
+                if (transations[index] == null || transations[index].complate || transations[index].stop)
+                {
+                    transations.RemoveAt(index);
+                }
+                else
+                {
+                    index++;
+                }
             }
         }
     }
