@@ -138,6 +138,9 @@ public class TweenAnimation : MonoBehaviour
     private void Update()
     {
         curdua = 0f;
+        bool postionWasComplete = postionAnim.complete;
+        bool alphaWasComplete = alphaAnim.complete;
+        bool scaleWasComplete = scaleAnim.complete;
         UpdatePositionAni();
         UpdateAlphaAni();
         UpdateScaleAni();
@@ -161,16 +164,16 @@ public class TweenAnimation : MonoBehaviour
             }
         }
 
-        // Per-channel callbacks run on the same frame as onComplete and are not cleared here.
-        if (postionAnim.complete && onPostionAnimComplete != null)
+        // Per-channel callbacks run once, on the frame their channel completes, and are not cleared here.
+        if (!postionWasComplete && postionAnim.complete && onPostionAnimComplete != null)
         {
             onPostionAnimComplete();
         }
-        if (alphaAnim.complete && onAlphaAnimComplete != null)
+        if (!alphaWasComplete && alphaAnim.complete && onAlphaAnimComplete != null)
         {
             onAlphaAnimComplete();
         }
-        if (scaleAnim.complete && onScaleAnimComplete != null)
+        if (!scaleWasComplete && scaleAnim.complete && onScaleAnimComplete != null)
         {
             onScaleAnimComplete();
         }
@@ -200,8 +203,8 @@ public class TweenAnimation : MonoBehaviour
                 else if (postionAnim.quadratic == 2)
                 {
                     float tempY = Mathf.Lerp(postionAnim.from.y, postionAnim.to.y, curdua / postionAnim.dua) - postionAnim.from.y;
-                    // Only x is driven by the curve here; y and z are set to zero.
-                    tempPos = new Vector3(postionAnim.qValue * tempY * tempY, 0f);
+                    // Only x is driven by the curve here; y follows its lerp and z is zero.
+                    tempPos = new Vector3(postionAnim.qValue * tempY * tempY, tempY + postionAnim.from.y);
                 }
                 else
                 {
