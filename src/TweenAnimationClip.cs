@@ -46,10 +46,10 @@ public class TweenAnimationClip
         {
             return false;
         }
-        if (queue[index].Complete)
+        if (queue[index] == null || queue[index].Complete)
         {
             index++;
-            if (index < queue.Length)
+            if (index < queue.Length && queue[index] != null)
             {
                 queue[index].Begin(rollback);
             }
@@ -61,7 +61,10 @@ public class TweenAnimationClip
     {
         for (int i = 0; i < queue.Length; i++)
         {
-            queue[i].enabled = false;
+            if (queue[i] != null)
+            {
+                queue[i].enabled = false;
+            }
         }
         index = 0;
     }
