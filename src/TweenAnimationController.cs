@@ -64,11 +64,12 @@ public class TweenAnimationController : MonoBehaviour
 		if (mCurrent != null)
 		{
 			mCurrent.Stop();
+			mCurrent = null;
 		}
 	}
 
 	/// <summary>
-	/// The callback is cleared after firing, so callers must set it again before each Play.
+	/// The callback is cleared when it fires, so callers must set it again before each Play.
 	/// </summary>
 	private void Update()
 	{
@@ -80,8 +81,9 @@ public class TweenAnimationController : MonoBehaviour
 				mCurrent = null;
                 if (onComplete != null)
                 {
-                    onComplete();
+                    UnityAction callback = onComplete;
                     onComplete = null;
+                    callback();
                 }
             }
 		}
