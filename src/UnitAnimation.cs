@@ -233,6 +233,7 @@ public class UnitAnimation : UnitAnimationBase
                 child.localRotation = Quaternion.identity;
                 component.SetPosition(doctor[index].position);
             }
+            doctor[index].key = null;
         }
         else
         {
