@@ -225,8 +225,8 @@ public sealed class ResponsePollAllSocietyTaskScheduleEntity : pb::IMessage<Resp
     }
     // Merging adds the other message's entries. A branch id already present takes the other
     // message's value.
-    societyTaskScheduleInfo_.Add(other.societyTaskScheduleInfo_);
-    societyTaskBeginInfo_.Add(other.societyTaskBeginInfo_);
+    societyTaskScheduleInfo_.MergeFrom(other.societyTaskScheduleInfo_);
+    societyTaskBeginInfo_.MergeFrom(other.societyTaskBeginInfo_);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
