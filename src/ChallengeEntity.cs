@@ -363,7 +363,7 @@ using scg = global::System.Collections.Generic;
         // The list and the map grow rather than being replaced; merging the same source twice
         // repeats every patient id.
         patientIds_.Add(other.patientIds_);
-        countInfo_.Add(other.countInfo_);
+        countInfo_.MergeFrom(other.countInfo_);
         if (other.Coordinate != 0) {
           Coordinate = other.Coordinate;
         }

@@ -173,7 +173,7 @@ public sealed class DailyTaskEntity : pb::IMessage<DailyTaskEntity> {
     activeRecvInfo_.Add(other.activeRecvInfo_);
     // Keys from other replace matching keys here rather than being merged field by field, and keys
     // that exist only here are kept.
-    taskInfo_.Add(other.taskInfo_);
+    taskInfo_.MergeFrom(other.taskInfo_);
     if (other.NextRefreshTime != 0L) {
       NextRefreshTime = other.NextRefreshTime;
     }

@@ -180,9 +180,8 @@ public sealed class HospitalTitleEntity : pb::IMessage<HospitalTitleEntity>
     if (other.Level != 0) {
       Level = other.Level;
     }
-    // Adding a map with a key that is already present can throw rather than overwrite, unlike the
-    // scalar merge rule.
-    taskInfo_.Add(other.taskInfo_);
+    // A key that is already present takes the other message's value.
+    taskInfo_.MergeFrom(other.taskInfo_);
     recvInfo_.Add(other.recvInfo_);
   }
 

@@ -476,7 +476,7 @@ public sealed class MadhouseGameEntity : pb::IMessage<MadhouseGameEntity> {
     }
     // Appends rather than replaces, so merging the same message twice duplicates entries.
     pointInfo_.Add(other.pointInfo_);
-    dropInfo_.Add(other.dropInfo_);
+    dropInfo_.MergeFrom(other.dropInfo_);
     if (other.BeginTime != 0L) {
       BeginTime = other.BeginTime;
     }
@@ -500,7 +500,7 @@ public sealed class MadhouseGameEntity : pb::IMessage<MadhouseGameEntity> {
     }
     rewardInfo_.Add(other.rewardInfo_);
     monsterInfo_.Add(other.monsterInfo_);
-    buffInfo_.Add(other.buffInfo_);
+    buffInfo_.MergeFrom(other.buffInfo_);
     // A profile that exists is merged into, not replaced, so its fields not set in other are kept.
     if (other.targetGpInfo_ != null) {
       if (targetGpInfo_ == null) {

@@ -468,7 +468,7 @@ public sealed partial class PatientEntity : pb::IMessage<PatientEntity> {
     if (other.LastReduceMoodTime != 0L) {
       LastReduceMoodTime = other.LastReduceMoodTime;
     }
-    specialInfo_.Add(other.specialInfo_);
+    specialInfo_.MergeFrom(other.specialInfo_);
     if (other.BuildingId.Length != 0) {
       BuildingId = other.BuildingId;
     }

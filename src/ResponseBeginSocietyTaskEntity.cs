@@ -226,7 +226,7 @@ public sealed class ResponseBeginSocietyTaskEntity : pb::IMessage<ResponseBeginS
     }
     // The map and the list are combined with the incoming entries rather than replaced. Patients
     // are appended after the ones already held.
-    societyTaskBeginInfo_.Add(other.societyTaskBeginInfo_);
+    societyTaskBeginInfo_.MergeFrom(other.societyTaskBeginInfo_);
     addPatients_.Add(other.addPatients_);
   }
 

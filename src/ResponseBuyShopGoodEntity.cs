@@ -227,7 +227,7 @@ public sealed class ResponseBuyShopGoodEntity : pb::IMessage<ResponseBuyShopGood
     }
     // Adding entries overwrites any key already present with the source's value; keys found only
     // here are kept.
-    updateShopGoodBoughtCount_.Add(other.updateShopGoodBoughtCount_);
+    updateShopGoodBoughtCount_.MergeFrom(other.updateShopGoodBoughtCount_);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -784,9 +784,9 @@ public sealed class ResponseClearDailyInfoEntity : pb::IMessage<ResponseClearDai
     if (other.ChallengedCount != 0) {
       ChallengedCount = other.ChallengedCount;
     }
-    // Adding the other map's entries throws if a key is already present here. When parsing from
-    // the wire, a repeated key instead overwrites.
-    shopGoodBoughtCountInfo_.Add(other.shopGoodBoughtCountInfo_);
+    // A key that is already present here takes the other message's value, as a repeated key does
+    // when parsing from the wire.
+    shopGoodBoughtCountInfo_.MergeFrom(other.shopGoodBoughtCountInfo_);
     if (other.PromotionShopGoodId != 0) {
       PromotionShopGoodId = other.PromotionShopGoodId;
     }

@@ -232,7 +232,7 @@ public sealed class ResponseComputeOfflineIncomeEntity : pb::IMessage<ResponseCo
       }
       Footer.MergeFrom(other.Footer);
     }
-    countInfo_.Add(other.countInfo_);
+    countInfo_.MergeFrom(other.countInfo_);
     if (other.OfflineTime != 0L) {
       OfflineTime = other.OfflineTime;
     }

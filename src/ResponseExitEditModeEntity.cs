@@ -301,7 +301,7 @@ public sealed class ResponseExitEditModeEntity : pb::IMessage<ResponseExitEditMo
     // overwrite existing keys.
     workerInfo_.Add(other.workerInfo_);
     patientInfo_.Add(other.patientInfo_);
-    countInfo_.Add(other.countInfo_);
+    countInfo_.MergeFrom(other.countInfo_);
     // A zero in other is treated as unset and never overwrites a nonzero value here.
     if (other.OfflineTime != 0L) {
       OfflineTime = other.OfflineTime;

@@ -365,7 +365,7 @@ public sealed class ResponseFinishChallengeEntity : pb::IMessage<ResponseFinishC
     // The list fields append entries and the map overwrites keys that match. A zero int in other
     // leaves the current value unchanged.
     patientInfo_.Add(other.patientInfo_);
-    updateChallengeResult_.Add(other.updateChallengeResult_);
+    updateChallengeResult_.MergeFrom(other.updateChallengeResult_);
     if (other.MaxChallengeId != 0) {
       MaxChallengeId = other.MaxChallengeId;
     }

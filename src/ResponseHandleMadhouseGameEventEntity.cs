@@ -409,7 +409,7 @@ public sealed class ResponseHandleMadhouseGameEventEntity : pb::IMessage<Respons
     if (other.NextRefreshPointTime != 0L) {
       NextRefreshPointTime = other.NextRefreshPointTime;
     }
-    dropInfo_.Add(other.dropInfo_);
+    dropInfo_.MergeFrom(other.dropInfo_);
     if (other.NextRefreshRewardTime != 0L) {
       NextRefreshRewardTime = other.NextRefreshRewardTime;
     }
@@ -431,7 +431,7 @@ public sealed class ResponseHandleMadhouseGameEventEntity : pb::IMessage<Respons
     }
     removeRewardInfo_.Add(other.removeRewardInfo_);
     monsterInfo_.Add(other.monsterInfo_);
-    addDropInfo_.Add(other.addDropInfo_);
+    addDropInfo_.MergeFrom(other.addDropInfo_);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -170,7 +170,7 @@ public sealed class ResponseLoadPrivateChatHistoryEntity : pb::IMessage<Response
       }
       Footer.MergeFrom(other.Footer);
     }
-    chatInfo_.Add(other.chatInfo_);
+    chatInfo_.MergeFrom(other.chatInfo_);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

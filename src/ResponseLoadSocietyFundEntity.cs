@@ -234,11 +234,11 @@ public sealed class ResponseLoadSocietyFundEntity : pb::IMessage<ResponseLoadSoc
     }
     // Appending means that merging the same reply twice duplicates every fund log entry.
     fundLogInfo_.Add(other.fundLogInfo_);
-    buyerInfo_.Add(other.buyerInfo_);
+    buyerInfo_.MergeFrom(other.buyerInfo_);
     if (other.TotalFund != 0) {
       TotalFund = other.TotalFund;
     }
-    fundInfo_.Add(other.fundInfo_);
+    fundInfo_.MergeFrom(other.fundInfo_);
     if (other.MyFund != 0) {
       MyFund = other.MyFund;
     }

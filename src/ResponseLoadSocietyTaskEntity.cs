@@ -237,7 +237,7 @@ public sealed class ResponseLoadSocietyTaskEntity : pb::IMessage<ResponseLoadSoc
       Footer.MergeFrom(other.Footer);
     }
     // Map entries from other replace ours on equal keys; entries only here are kept.
-    societyTaskScheduleInfo_.Add(other.societyTaskScheduleInfo_);
+    societyTaskScheduleInfo_.MergeFrom(other.societyTaskScheduleInfo_);
     // Zero in other is taken as unset and does not overwrite a value here.
     if (other.SocietyTaskOccupyId != 0) {
       SocietyTaskOccupyId = other.SocietyTaskOccupyId;
@@ -245,8 +245,8 @@ public sealed class ResponseLoadSocietyTaskEntity : pb::IMessage<ResponseLoadSoc
     if (other.SocietyTaskOilCount != 0) {
       SocietyTaskOilCount = other.SocietyTaskOilCount;
     }
-    devoteGpInfo_.Add(other.devoteGpInfo_);
-    societyTaskBeginInfo_.Add(other.societyTaskBeginInfo_);
+    devoteGpInfo_.MergeFrom(other.devoteGpInfo_);
+    societyTaskBeginInfo_.MergeFrom(other.societyTaskBeginInfo_);
     // Log entries are appended, not replaced, so merging twice duplicates them.
     taskLogInfo_.Add(other.taskLogInfo_);
   }

@@ -194,7 +194,7 @@ public sealed class ResponseRecvSocietyTaskRewardEntity : pb::IMessage<ResponseR
     if (other.OccupyId != 0) {
       OccupyId = other.OccupyId;
     }
-    societyTaskBeginInfo_.Add(other.societyTaskBeginInfo_);
+    societyTaskBeginInfo_.MergeFrom(other.societyTaskBeginInfo_);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

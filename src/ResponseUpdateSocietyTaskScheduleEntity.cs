@@ -349,7 +349,7 @@ public sealed class ResponseUpdateSocietyTaskScheduleEntity : Google.Protobuf.IM
       }
       UpdateSocietyTaskSchedule.MergeFrom(other.UpdateSocietyTaskSchedule);
     }
-    devoteGpInfo_.Add(other.devoteGpInfo_);
+    devoteGpInfo_.MergeFrom(other.devoteGpInfo_);
     if (other.OccupyId != 0) {
       OccupyId = other.OccupyId;
     }

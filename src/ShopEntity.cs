@@ -127,8 +127,8 @@ public sealed class ShopEntity : pb::IMessage<ShopEntity>
     if (other == null) {
       return;
     }
-    goodInfo_.Add(other.goodInfo_);
-    timeInfo_.Add(other.timeInfo_);
+    goodInfo_.MergeFrom(other.goodInfo_);
+    timeInfo_.MergeFrom(other.timeInfo_);
   }
 
   /// <summary>

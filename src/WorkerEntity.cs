@@ -923,7 +923,7 @@ public sealed class WorkerEntity : pb::IMessage<WorkerEntity> {
       Status = other.Status;
     }
     // For equipment, an incoming key replaces an existing entry with the same key.
-    equipInfo_.Add(other.equipInfo_);
+    equipInfo_.MergeFrom(other.equipInfo_);
     if (other.Mood != 0) {
       Mood = other.Mood;
     }

@@ -163,9 +163,9 @@ public sealed class WorkerRecruitEntity : pb::IMessage<WorkerRecruitEntity> {
     }
     // Adding another map replaces the values of keys both maps hold, so after a merge the other
     // message wins on shared keys.
-    workerInfo_.Add(other.workerInfo_);
-    endTimeInfo_.Add(other.endTimeInfo_);
-    firstInfo_.Add(other.firstInfo_);
+    workerInfo_.MergeFrom(other.workerInfo_);
+    endTimeInfo_.MergeFrom(other.endTimeInfo_);
+    firstInfo_.MergeFrom(other.firstInfo_);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

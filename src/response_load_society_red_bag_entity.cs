@@ -245,8 +245,8 @@ public sealed class ResponseLoadSocietyRedBagEntity : pb::IMessage<ResponseLoadS
       }
       SocietyRedBagInfo.MergeFrom(other.SocietyRedBagInfo);
     }
-    societyMemberRedBagInfo_.Add(other.societyMemberRedBagInfo_);
-    recvGpInfo_.Add(other.recvGpInfo_);
+    societyMemberRedBagInfo_.MergeFrom(other.societyMemberRedBagInfo_);
+    recvGpInfo_.MergeFrom(other.recvGpInfo_);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

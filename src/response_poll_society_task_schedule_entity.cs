@@ -249,7 +249,7 @@ public sealed class ResponsePollSocietyTaskScheduleEntity : pb::IMessage<Respons
       UpdateSocietyTaskSchedule.MergeFrom(other.UpdateSocietyTaskSchedule);
     }
     // Incoming entries overwrite local ones with the same string key.
-    devoteGpInfo_.Add(other.devoteGpInfo_);
+    devoteGpInfo_.MergeFrom(other.devoteGpInfo_);
     // A zero OccupyId in other never clears a set local value.
     if (other.OccupyId != 0) {
       OccupyId = other.OccupyId;

@@ -679,7 +679,7 @@ public sealed class SocietyWorkerEntity : pb::IMessage<SocietyWorkerEntity> {
       Exp = other.Exp;
     }
     // Adds the other message's map entries into this map.
-    equipInfo_.Add(other.equipInfo_);
+    equipInfo_.MergeFrom(other.equipInfo_);
     if (other.Mood != 0) {
       Mood = other.Mood;
     }

@@ -259,8 +259,8 @@ using scg = global::System.Collections.Generic;
         TotalCount = other.TotalCount;
       }
       bagInfo_.Add(other.bagInfo_);
-      recvInfo_.Add(other.recvInfo_);
-      recvTimeInfo_.Add(other.recvTimeInfo_);
+      recvInfo_.MergeFrom(other.recvInfo_);
+      recvTimeInfo_.MergeFrom(other.recvTimeInfo_);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
