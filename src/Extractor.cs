@@ -106,7 +106,7 @@ public class NetOpCommonHeaderEntity24044 : NetOperationBase
 	{
 		// The guard checks only the reply itself. The footer is dereferenced without a check, so a
 		// reply with no footer throws here.
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Tc is narrowed to int. Any value outside int range does not survive this cast.
 			RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

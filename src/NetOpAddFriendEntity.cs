@@ -66,7 +66,7 @@ public class NetOpAddFriendEntity : NetOperationBase
     }
     public override void OnServerTimestamp()
     {
-        if (this.mResponse != null)
+        if (this.mResponse != null && this.mResponse.Footer != null)
         {
             // The footer timestamp is cast to int, and the local and system times are taken right
             // after it so the three stay paired.

@@ -67,7 +67,7 @@ public class NetOpAgreeFriendEntity : NetOperationBase
     }
     public override void OnServerTimestamp()
     {
-        if (this.mResponse != null)
+        if (this.mResponse != null && this.mResponse.Footer != null)
         {
             // Records the server time with the local clock and system time read at the same
             // moment.

@@ -67,7 +67,7 @@ public class NetOpApplyJoinSocietyEntity : NetOperationBase
     }
     public override void OnServerTimestamp()
     {
-        if (this.mResponse != null)
+        if (this.mResponse != null && this.mResponse.Footer != null)
         {
             RealtimeData.LastServerTimeStamp = (int)this.mResponse.Footer.Tc;
             RealtimeData.CurLocalTimeStamp = (int)RealtimeData.time.time;

@@ -68,7 +68,7 @@ public class NetOpAppointSocietyMemberEntity : NetOperationBase
     }
     public override void OnServerTimestamp()
     {
-        if (this.mResponse != null)
+        if (this.mResponse != null && this.mResponse.Footer != null)
         {
             // Casting to int truncates both the server timestamp and the local time.
             RealtimeData.LastServerTimeStamp = (int)this.mResponse.Footer.Tc;

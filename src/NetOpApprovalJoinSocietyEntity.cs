@@ -68,7 +68,7 @@ public class NetOpApprovalJoinSocietyEntity : NetOperationBase
     }
     public override void OnServerTimestamp()
     {
-        if (this.mResponse != null)
+        if (this.mResponse != null && this.mResponse.Footer != null)
         {
             // The server time and the local clock are recorded together so they stay consistent
             // with each other.

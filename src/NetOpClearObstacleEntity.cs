@@ -82,7 +82,7 @@ public class NetOpClearObstacleEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if(mResponse != null)
+        if(mResponse != null && mResponse.Footer != null)
         {
             // Tc is narrowed to int, and the local and system clocks are read right after it, so
             // later code can work out elapsed time from the same moment.

@@ -77,6 +77,7 @@ public class NetOpCommonHeaderEntity20002 : NetOperationBase
             // built afterwards carries this GpId.
             RealtimeData.Main.loginGameProfile = mResponse;
             VersionInfo.GpId = mResponse.GpId;
+            if (mResponse.Footer == null) return;
             RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;
             RealtimeData.CurLocalTimeStamp = (int)RealtimeData.time.time;
             RealtimeData.CurSystemTimeStamp = OS.GetTimeSpan();

@@ -70,7 +70,7 @@ public class NetOpCommonHeaderEntity20008 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if(mResponse != null)
+        if(mResponse != null && mResponse.Footer != null)
         {
             // Tc is narrowed to int, and the local and system clocks are read right after it, so
             // later code can work out elapsed time from the same moment.

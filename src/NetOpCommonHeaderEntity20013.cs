@@ -81,7 +81,7 @@ public class NetOpCommonHeaderEntity20013 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // All three readings are taken together, so later code can offset local elapsed time
             // from the last server time. Tc is narrowed to int.

@@ -81,7 +81,7 @@ public class NetOpCommonHeaderEntity20014 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // Server time and both local clocks are captured in the same call so later
             // elapsed-time maths stays consistent. Tc is truncated to int.

@@ -81,7 +81,7 @@ public class NetOpCommonHeaderEntity23014 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // All three timestamps are refreshed together; updating only one would skew the local
             // estimate of server time. Tc is cast to int.

@@ -80,7 +80,7 @@ public class NetOpCommonHeaderEntity23016 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // The server time and the two local clocks are stored as one snapshot so elapsed time
             // can be added to server time later. Tc is narrowed to int.

@@ -79,7 +79,7 @@ public class NetOpCommonHeaderEntity24001 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // The three values form one snapshot tying server time to local time, so they must be
             // set together. Tc is truncated to int.

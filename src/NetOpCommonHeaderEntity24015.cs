@@ -81,7 +81,7 @@ public class NetOpCommonHeaderEntity24015 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // Server time and both local clocks are captured at one moment so later offsets
             // between them stay valid. Tc is cast to int.

@@ -80,7 +80,7 @@ public class NetOpCommonHeaderEntity24017 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // All three timestamps are updated as a set so local elapsed time can be applied to
             // the last server time. Tc is narrowed to int.

@@ -80,7 +80,7 @@ public class NetOpCommonHeaderEntity24019 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // The three values are stored together as one server-to-local time anchor. Tc is
             // truncated to int.

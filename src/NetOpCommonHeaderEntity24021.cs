@@ -81,7 +81,7 @@ public class NetOpCommonHeaderEntity24021 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // Server time and both local clocks are refreshed in one step so elapsed-time
             // estimates stay aligned. Tc is cast to int.

@@ -78,7 +78,7 @@ public class NetOpCommonHeaderEntity24026 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // The three timestamps must stay in step, because later code adds local elapsed time
             // to the server time. Tc is narrowed to int.

@@ -80,7 +80,7 @@ public class NetOpCommonHeaderEntity24028 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // Server time and both local clocks are stored together as one sync point. Tc is
             // truncated to int.

@@ -79,7 +79,7 @@ public class NetOpCommonHeaderEntity24031 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // All three timestamps are updated at once so the local estimate of server time stays
             // consistent. Tc is cast to int.

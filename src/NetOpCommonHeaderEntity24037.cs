@@ -79,7 +79,7 @@ public class NetOpCommonHeaderEntity24037 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // Server time and both local clocks are captured as one snapshot for later offset
             // maths. Tc is narrowed to int.

@@ -80,7 +80,7 @@ public class NetOpCommonHeaderEntity24038 : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // The three timestamps are set together so local elapsed time can be added to the last
             // server time. Tc is truncated to int.

@@ -70,7 +70,7 @@ public class NetOpFinishEventEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// All three clocks are sampled together so later time math shares one reference point.
 			RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

@@ -70,7 +70,7 @@ public class NetOpFinishPowerGameEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Server time Tc is narrowed to int and stored beside the local and system times read
 			// now.

@@ -67,7 +67,7 @@ public class NetOpFireWorkerEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Records server, local and system time at one moment for later offset calculations.
 			RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

@@ -67,7 +67,7 @@ public class NetOpFixBuildingAndWorkerEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Tc is cast to int; the local and system clocks are read in the same step.
 			RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

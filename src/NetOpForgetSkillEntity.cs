@@ -67,7 +67,7 @@ public class NetOpForgetSkillEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Captures server time alongside the local and system times taken now.
 			RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

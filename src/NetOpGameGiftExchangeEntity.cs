@@ -67,7 +67,7 @@ public class NetOpGameGiftExchangeEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Stores server time Tc as int together with local and system times read now.
 			RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

@@ -67,7 +67,7 @@ public class NetOpGetGameOrderNoEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Server, local and system times are taken together as one reference.
 			RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

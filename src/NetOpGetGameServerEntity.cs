@@ -67,7 +67,7 @@ public class NetOpGetGameServerEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Keeps server time Tc, narrowed to int, beside the local and system clocks.
 			RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

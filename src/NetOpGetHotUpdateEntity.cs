@@ -95,7 +95,7 @@ public class NetOpGetHotUpdateEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Records server time with the local and system times read in the same step.
 			RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

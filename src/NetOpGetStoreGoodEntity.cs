@@ -67,7 +67,7 @@ public class NetOpGetStoreGoodEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Server time Tc is cast to int and paired with local and system times taken now.
 			RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

@@ -71,7 +71,7 @@ public class NetOpHandleMadhouseGameEventEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Server, local and system times are all taken at this one moment for offset math.
 			RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

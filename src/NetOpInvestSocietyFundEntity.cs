@@ -69,7 +69,7 @@ public class NetOpInvestSocietyFundEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Stores the server time Tc as int beside local and system times read now.
 			RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

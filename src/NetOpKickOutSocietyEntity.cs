@@ -69,7 +69,7 @@ public class NetOpKickOutSocietyEntity : NetOperationBase
 	}
 	public override void OnServerTimestamp()
 	{
-		if (mResponse != null)
+		if (mResponse != null && mResponse.Footer != null)
 		{
 			// Server time Tc, narrowed to int, is saved with local and system times from this
 			// moment.

@@ -109,7 +109,7 @@ public class NetOpLikeFriendEntity : NetOperationBase
 		
 		public override void OnServerTimestamp()
 		{
-		    if (this.mResponse != null)
+		    if (this.mResponse != null && this.mResponse.Footer != null)
 		    {
 		        // All three clocks are captured together so later offsets share one instant. Tc is
 		        // truncated to int.

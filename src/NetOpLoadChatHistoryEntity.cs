@@ -110,7 +110,7 @@ public class NetOpLoadChatHistoryEntity : NetOperationBase
 		
 		public override void OnServerTimestamp()
 		{
-		    if (this.mResponse != null)
+		    if (this.mResponse != null && this.mResponse.Footer != null)
 		    {
 		        // Server time, local game time and system time are stored side by side so drift
 		        // can be measured from one moment.

@@ -110,7 +110,7 @@ public class NetOpLoadInteractionLogEntity : NetOperationBase
 		
 		public override void OnServerTimestamp()
 		{
-		    if (this.mResponse != null)
+		    if (this.mResponse != null && this.mResponse.Footer != null)
 		    {
 		        // Tc is cast to int. The three timestamps are taken together as one sync point.
 		        RealtimeData.LastServerTimeStamp = (int)this.mResponse.Footer.Tc;

@@ -108,7 +108,7 @@ public class NetOpLoadMailEntity : NetOperationBase
 		
 		public override void OnServerTimestamp()
 		{
-		    if (this.mResponse != null)
+		    if (this.mResponse != null && this.mResponse.Footer != null)
 		    {
 		        // The server time, local game clock and system clock are recorded at the same
 		        // moment to keep the local clock aligned.

@@ -106,7 +106,7 @@ public class NetOpLoadMessageBoardEntity : NetOperationBase
 		
 		public override void OnServerTimestamp()
 		{
-		    if (this.mResponse != null)
+		    if (this.mResponse != null && this.mResponse.Footer != null)
 		    {
 		        // Three clocks are sampled together so later local time can be offset from the
 		        // server's Tc, which is truncated to int.

@@ -109,7 +109,7 @@ public class NetOpLoadPatientLogEntity : NetOperationBase
 		
 		public override void OnServerTimestamp()
 		{
-		    if (this.mResponse != null)
+		    if (this.mResponse != null && this.mResponse.Footer != null)
 		    {
 		        // All three timestamps are stored as one sync point. The server's Tc is narrowed
 		        // to int.

@@ -108,7 +108,7 @@ public class NetOpLoadRankEntity : NetOperationBase
 		
 		public override void OnServerTimestamp()
 		{
-		    if (this.mResponse != null)
+		    if (this.mResponse != null && this.mResponse.Footer != null)
 		    {
 		        // Server, local game and system time are recorded together so the local clock
 		        // follows the server.

@@ -107,7 +107,7 @@ public class NetOpLoadSocietyEntity : NetOperationBase
 		
 		public override void OnServerTimestamp()
 		{
-		    if (this.mResponse != null)
+		    if (this.mResponse != null && this.mResponse.Footer != null)
 		    {
 		        // The three clocks are captured in one step as a single reference point. Tc is
 		        // truncated to int.

@@ -107,7 +107,7 @@ public class NetOpMaintainBuildingEntity : NetOperationBase
 		
 		public override void OnServerTimestamp()
 		{
-		    if (this.mResponse != null)
+		    if (this.mResponse != null && this.mResponse.Footer != null)
 		    {
 		        // Server time and both local clocks are stored together to keep the local clock in
 		        // step with the server.

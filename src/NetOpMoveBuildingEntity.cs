@@ -119,6 +119,7 @@ public class NetOpMoveBuildingEntity : NetOperationBase
 			}
 			// The clocks are updated after the room is stored, with all three sampled together. Tc
 			// is truncated to int.
+			if (this.mResponse.Footer == null) return;
 			RealtimeData.LastServerTimeStamp = (int)this.mResponse.Footer.Tc;
 			RealtimeData.CurLocalTimeStamp = (int)RealtimeData.time.time;
 			RealtimeData.CurSystemTimeStamp = OS.GetTimeSpan();

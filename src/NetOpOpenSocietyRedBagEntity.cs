@@ -72,7 +72,7 @@ public class NetOpOpenSocietyRedBagEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // All three stamps are taken in one step so the server time and both local clocks
             // refer to the same moment.

@@ -71,7 +71,7 @@ public class NetOpPatientEnterBuildingEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // Recording the server stamp with local time and system time lets elapsed time be
             // measured against the last reply.

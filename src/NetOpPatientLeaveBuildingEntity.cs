@@ -70,7 +70,7 @@ public class NetOpPatientLeaveBuildingEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // The three timestamps are captured together so the server time can later be projected
             // forward with local elapsed time.

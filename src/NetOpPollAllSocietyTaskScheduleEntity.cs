@@ -73,7 +73,7 @@ public class NetOpPollAllSocietyTaskScheduleEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // The server stamp and both local clocks are stored in one pass so they stay
             // consistent with each other.

@@ -70,7 +70,7 @@ public class NetOpPollSocietyTaskScheduleEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // Storing server time next to local and system time lets later code measure drift from
             // the latest reply.

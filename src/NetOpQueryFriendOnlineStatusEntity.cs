@@ -70,7 +70,7 @@ public class NetOpQueryFriendOnlineStatusEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // All three time values are recorded together, so the server time and local clocks
             // describe the same moment.

@@ -74,6 +74,7 @@ public class NetOpQueryGameProfileIdEntity : NetOperationBase
         {
             // Stored first so every header built afterwards carries the GpId from this reply.
             VersionInfo.GpId = mResponse.GpId;
+            if (mResponse.Footer == null) return;
             RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;
             RealtimeData.CurLocalTimeStamp = (int)RealtimeData.time.time;
             RealtimeData.CurSystemTimeStamp = Core.OS.GetTimeSpan();

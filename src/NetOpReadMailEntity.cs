@@ -68,7 +68,7 @@ public class NetOpReadMailEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // Capturing server, local and system time together keeps later elapsed-time
             // calculations consistent.

@@ -70,7 +70,7 @@ public class NetOpRecruitEliteWorkerEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // The server stamp is saved together with both local clocks so elapsed time since this
             // reply can be measured later.

@@ -69,7 +69,7 @@ public class NetOpRecruitWorkerEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // The three timestamps are taken together, anchoring server time to the local clocks
             // at the moment of this reply.

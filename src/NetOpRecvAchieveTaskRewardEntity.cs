@@ -70,7 +70,7 @@ public class NetOpRecvAchieveTaskRewardEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // Server time is stored alongside local and system time so later code can add local
             // elapsed time to it.

@@ -70,7 +70,7 @@ public class NetOpRecvDailyActiveRewardEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // All three clocks are recorded at once so the server stamp and local times stay
             // aligned.

@@ -75,7 +75,7 @@ public class NetOpVisitGpForChatEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;
             RealtimeData.CurLocalTimeStamp = (int)RealtimeData.time.time;

@@ -77,7 +77,7 @@ public class NetOpWashEquipAttrEntity : NetOperationBase
     {
         // Reads mResponse rather than response, so an exception alone leaves the stored clocks
         // untouched.
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;
             RealtimeData.CurLocalTimeStamp = (int)RealtimeData.time.time;

@@ -75,7 +75,7 @@ public class NetOpWearEquipEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // All three stamps are written together so they describe the same moment; Tc is
             // truncated to int.

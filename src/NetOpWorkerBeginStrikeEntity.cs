@@ -76,7 +76,7 @@ public class NetOpWorkerBeginStrikeEntity : NetOperationBase
     public override void OnServerTimestamp()
     {
         // Skipped when no response was parsed, so the earlier clock values stay.
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;
             RealtimeData.CurLocalTimeStamp = (int)RealtimeData.time.time;

@@ -74,7 +74,7 @@ public class NetOpWorkerEndStrikeEntity : NetOperationBase
 
     public override void OnServerTimestamp()
     {
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // Server stamp, local clock and system time are captured together; Tc is cast down to
             // int.

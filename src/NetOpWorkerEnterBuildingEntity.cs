@@ -77,7 +77,7 @@ public class NetOpWorkerEnterBuildingEntity : NetOperationBase
     public override void OnServerTimestamp()
     {
         // With no parsed response the stored clocks keep their previous values.
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;
             RealtimeData.CurLocalTimeStamp = (int)RealtimeData.time.time;

@@ -75,7 +75,7 @@ public class NetOpWorkerLeaveBuildingEntity : NetOperationBase
     public override void OnServerTimestamp()
     {
         // Uses mResponse, so an exception without a response changes no clock.
-        if (mResponse != null)
+        if (mResponse != null && mResponse.Footer != null)
         {
             // The three stamps are taken together so they match one moment; Tc is narrowed to int.
             RealtimeData.LastServerTimeStamp = (int)mResponse.Footer.Tc;

@@ -87,7 +87,7 @@ public class NetOpCommonHeaderEntity25022 : NetOperationBase
     /// </summary>
     public override void OnServerTimestamp()
     {
-        if(mResponse != null)
+        if(mResponse != null && mResponse.Footer != null)
         {
             // Here and in every other operation, a reply object that arrives without a Footer
             // throws at this line.
