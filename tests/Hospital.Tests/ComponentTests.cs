@@ -67,6 +67,11 @@ namespace Hospital.Tests
             EngineLoop.Run(40);
             Assert.Equal(0f, image.color.a);
             Assert.False(tween.enabled);
+
+            // Begun again, it plays again: the rollback fades back in.
+            tween.Begin(true);
+            EngineLoop.Run(100);
+            Assert.Equal(1f, image.color.a);
         }
 
         [Fact]

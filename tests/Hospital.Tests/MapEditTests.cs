@@ -74,6 +74,13 @@ namespace Hospital.Tests
             Lua(9, "desk-room");
             Lua(22, null);
             Assert.Equal(CoreGame.EditorInfo.MODE_ROOM_FOCUS, GameMgr.edit.mode);
+            // Dropped off the plot, it goes back where it stood.
+            Vector3 off = Tool.Cell2WorldV3(RR - 30, RC);
+            move.Update(Tool.Cell2WorldV3(RR, RC));
+            move.Update(off);
+            move.Submit(off);
+            Assert.Contains(Tool.GetCell(RR, RC).index, RealtimeData.Main.GetRoomFromKey("room-1").plot);
+            Lua(22, null);
             Vector3 to = Tool.Cell2WorldV3(RR, RC + 2);
             move.Update(to);
             move.Submit(to);
@@ -194,6 +201,10 @@ namespace Hospital.Tests
             var delete = (Game.Operation.OperationDeleteMode)GameMgr.Oper[CoreGame.OperationPlotBlock.MODE - 1];
             const int Road = 100;
             int walkable = 4096, road = walkable | Tool.Walk[15];
+
+            // Picked straight from free mode, the road opens plot-block mode too.
+            Lua(14, null, 0, Road);
+            Assert.Equal(CoreGame.EditorInfo.MODE_OPERPLOTBLOCK, GameMgr.edit.mode);
 
             // Lua opens plot mode (18) and picks the shipped road (14): a road tile is laid right
             // of the hall's top corner, walkable in every direction.

@@ -329,6 +329,9 @@ namespace Hospital.Tests
             Assert.NotNull(anim.buffEffect.effect);
             EngineLoop.Run(60 * buff.effect[1] + 10);
             Assert.False(anim.buffEffect.gameObject.activeSelf);
+            // A buff with no line and no effect is over at once.
+            anim.SetBuffEffect(new Buff { dialog_key = new[] { "0" }, effect = new[] { 0, 0 } });
+            Assert.False(anim.buffEffect.gameObject.activeSelf);
 
             anim.Clear();
             Assert.Equal(0, anim.GetIconStatus());

@@ -91,6 +91,13 @@ namespace Hospital.Tests
                 Assert.True(tween.Complete);
                 Assert.Same(window, UIManager.I.win.GetWindowByName(67));
 
+                // A rollback turned forward again before it ends leaves the window open.
+                Core.UI.UIWinCloud.Begin(true);
+                EngineLoop.RunFrame();
+                Core.UI.UIWinCloud.Begin(false);
+                for (int i = 0; i < 70; i++) EngineLoop.RunFrame();
+                Assert.Same(window, UIManager.I.win.GetWindowByName(67));
+
                 Core.UI.UIWinCloud.Begin(true);
                 EngineLoop.RunFrame();
                 Assert.NotNull(UIManager.I.win.GetWindowByName(67));
