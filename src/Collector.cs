@@ -430,7 +430,7 @@ public class Collector
     public static void RemoveRoom(RoomGroup room)
     {
         ProcessOperationData.ShowRoom(room, true);
-        ((GameMgr.Oper[2] as Game.Operation.OperationRoom)).ClearColorTip();
+        (GameMgr.Oper[CoreGame.OperModeIndex.OPERMODE_ROOM - 1] as Game.Operation.OperationRoom).ClearColorTip();
         // Always removes index 0 while i stays 0, so the loop runs until Door is empty. Door[i] is
         // therefore always the first door.
         for (int i = 0; i < room.Door.Count;)

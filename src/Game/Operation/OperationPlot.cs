@@ -390,7 +390,7 @@ namespace Game.Operation {
 			GameMgr.edit.mode = (byte)OperationType.Unit;
 			int[] sampleTile = new int[oldPlot.plot.Count];
 			oldPlot.plot.CopyTo(sampleTile, 0);
-			(GameMgr.Oper[(byte)OperationType.Plot] as OperationUnit).AddDoor(id, oldPlot, sampleTile[0], false, false);
+			(GameMgr.Oper[CoreGame.OperModeIndex.OPERMODE_UNIT - 1] as OperationUnit).AddDoor(id, oldPlot, sampleTile[0], false, false);
 		}
 	}
 }

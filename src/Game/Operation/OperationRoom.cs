@@ -472,7 +472,7 @@ namespace Game.Operation
             // Restored doors are added back to doorCells so later edits see them again.
             for (int i = 0; i < removeDoors.Count; i++)
             {
-                (GameMgr.Oper[(byte) OperType.Unit] as OperationUnit).AddDoor(removeDoors[i].partId, p, removeDoors[i].index, true,false,removeDoors[i].key);
+                (GameMgr.Oper[CoreGame.OperModeIndex.OPERMODE_UNIT - 1] as OperationUnit).AddDoor(removeDoors[i].partId, p, removeDoors[i].index, true,false,removeDoors[i].key);
                 GameMgr.RemoveDeletePart(removeDoors[i].key);
                 IEntity entity = removeDoors[i];
                 Part part = XmlMgr.Inst.part.GetDataById(entity.partId);
