@@ -366,15 +366,15 @@ public class ScrollEndLess: MonoBehaviour
                 // forward. moveIndex counts how many whole item slots the content has travelled
                 // past its start. Example: spacing 100, start 0, x = -250 gives floor(300/100) =
                 // 3.
-                moveIndex = Mathf.FloorToInt((Lerp(content.anchoredPosition.x, contentInitTopPos.x - itemSpacing * 0.5f) / itemSpacing));
+                moveIndex = Mathf.FloorToInt((Distance(content.anchoredPosition.x, contentInitTopPos.x - itemSpacing * 0.5f) / itemSpacing));
                 SetTopDataSort(content.anchoredPosition.x < contentInitTopPos.x);
             }
             if (moveVec.x < content.anchoredPosition.x)
             {
-                moveIndex = Mathf.FloorToInt((Lerp(content.anchoredPosition.x, contentInitTopPos.x + itemSpacing * 0.5f) / itemSpacing));
+                moveIndex = Mathf.FloorToInt((Distance(content.anchoredPosition.x, contentInitTopPos.x + itemSpacing * 0.5f) / itemSpacing));
                 // Recycling back toward the start is allowed only while the list's far end still
                 // lies more than childCount slots beyond the start position.
-                SetBottomDataSort((Lerp(GetContentBottomValue(), contentInitTopPos.x) > childCount*itemSpacing));
+                SetBottomDataSort((Distance(GetContentBottomValue(), contentInitTopPos.x) > childCount*itemSpacing));
             }
         }
         else
@@ -383,13 +383,13 @@ public class ScrollEndLess: MonoBehaviour
             {
                 // Vertical lists scroll forward as anchoredPosition.y grows. The half-spacing
                 // offset makes the slot count change half an item past each boundary.
-                moveIndex = Mathf.FloorToInt((Lerp(content.anchoredPosition.y, contentInitTopPos.y + itemSpacing * 0.5f) / itemSpacing));
+                moveIndex = Mathf.FloorToInt((Distance(content.anchoredPosition.y, contentInitTopPos.y + itemSpacing * 0.5f) / itemSpacing));
                 SetTopDataSort(content.anchoredPosition.y > contentInitTopPos.y);
             }
             if (moveVec.y > content.anchoredPosition.y)
             {
-                moveIndex = Mathf.FloorToInt((Lerp(content.anchoredPosition.y, contentInitTopPos.y - itemSpacing * 0.5f) / itemSpacing));
-                SetBottomDataSort((Lerp(GetContentBottomValue(), contentInitTopPos.y) > childCount * itemSpacing));
+                moveIndex = Mathf.FloorToInt((Distance(content.anchoredPosition.y, contentInitTopPos.y - itemSpacing * 0.5f) / itemSpacing));
+                SetBottomDataSort((Distance(GetContentBottomValue(), contentInitTopPos.y) > childCount * itemSpacing));
             }
         }
         // This must be stored after both checks, so the next call can compare against it and tell
@@ -475,13 +475,13 @@ public class ScrollEndLess: MonoBehaviour
     /// Mixed signs add them, e.g. (-30, 20) gives 50. Same signs subtract them, e.g. (-30, -10)
     /// gives 20. Zero falls into the same-sign branch.
     /// </summary>
-    private int Lerp(int a, int b)
+    private int Distance(int a, int b)
     {
         if ((a > 0 && b < 0) || (a < 0 && b > 0)) return Mathf.Abs(a) + Mathf.Abs(b);
         else return Mathf.Abs(Mathf.Abs(a) - Mathf.Abs(b));
     }
 
-    private float Lerp(float a, float b)
+    private float Distance(float a, float b)
     {
         if ((a > 0 && b < 0) || (a < 0 && b > 0)) return Mathf.Abs(a) + Mathf.Abs(b);
         else return Mathf.Abs(Mathf.Abs(a) - Mathf.Abs(b));
