@@ -148,8 +148,11 @@ public class SZipAssembly
             Debug.LogException(e);
         }finally
         {
-            if (inStream != null) inStream.Close();
-            if (inStream != null) inStream.Dispose();
+            if (inStream != null)
+            {
+                inStream.Close();
+                inStream.Dispose();
+            }
         }
     }
 
