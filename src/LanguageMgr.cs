@@ -51,7 +51,7 @@ public class LanguageMgr {
                     text = data.zh;
                     break;
                 case LANGUAGE_EN:
-                    text = data.zh;
+                    text = data.en;
                     break;
                 default:
                     break;

@@ -84,6 +84,15 @@ namespace Hospital.Tests
         {
             Assert.Equal("院长", LanguageMgr.Inst.GetText("player_name_default"));
             Assert.Equal("", LanguageMgr.Inst.GetText("no_such_key"));
+            LanguageMgr.Inst.SetLanguage(LanguageMgr.LANGUAGE_EN);
+            try
+            {
+                Assert.Equal("Director", LanguageMgr.Inst.GetText("player_name_default"));
+            }
+            finally
+            {
+                LanguageMgr.Inst.SetLanguage(LanguageMgr.LANGUAGE_ZH_CN);
+            }
         }
 
         class Row : IXmlNodeParse<int>
