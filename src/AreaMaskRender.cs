@@ -234,7 +234,7 @@ public class AreaMaskRender : MonoBehaviour
                     SetPixels(sR, sC, eR, eC, length);
                 }              
             }
-            else if (shows < 10 && !Tool.Contain(ref XmlMgr.Inst.plotDatas.GetData(archipelagos[i].area_id[0]).layer, ref Cell.highwayLyaer))
+            else if (shows < 10 && XmlMgr.Inst.plotDatas.GetData(archipelagos[i].area_id[0]) is { } first && !Tool.Contain(ref first.layer, ref Cell.highwayLyaer))
             {
                 // shows is also the lineLengths slot, so outline order follows the order of area
                 // items.

@@ -33,8 +33,7 @@ public class MadhouseBuffEffect : MonoBehaviour
 		MadhouseBuffItem oldItem = null;
 		if (this.buffEffectDic.TryGetValue(num, out oldItem) && oldItem != null)
 		{
-			oldItem.obj.SetActive(false);
-			ObjectPool.Push(oldItem.name, oldItem.obj);
+			oldItem.Clear();
 		}
 		this.buffEffectDic[num] = value;
 	}
@@ -52,8 +51,7 @@ public class MadhouseBuffEffect : MonoBehaviour
 		{
 			return;
 		}
-		madhouseBuffItem.obj.SetActive(false);
-		ObjectPool.Push(madhouseBuffItem.name, madhouseBuffItem.obj);
+		madhouseBuffItem.Clear();
 		this.buffEffectDic.Remove(num);
 	}
 

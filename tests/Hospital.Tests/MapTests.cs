@@ -472,6 +472,16 @@ namespace Hospital.Tests
             Vector2 goal = Tool.SmallCell2World(6, 1);
             Assert.Equal(goal.x, patient.go.transform.position.x, 3);
             Assert.Equal(goal.y, patient.go.transform.position.y, 3);
+
+            // A flickering buff effect that is taken off goes back to the pool white.
+            Buff buff = XmlMgr.Inst.buff.GetDataById(1);
+            patient.anim.AddBuffEffect(buff);
+            var effect = patient.anim.madhouseBuffEffect.buffEffectDic[buff.effect[0]].obj.GetComponent<SpriteRenderer>();
+            patient.anim.FlickerBuffEffect(buff);
+            EngineLoop.Run(10);
+            Assert.NotEqual(Color.white, effect.color);
+            patient.anim.RemoveBuffEffect(buff);
+            Assert.Equal(Color.white, effect.color);
         }
 
         [Fact]
@@ -489,6 +499,23 @@ namespace Hospital.Tests
             EngineLoop.RunFrame();
             Assert.False(outline.gameObject.activeSelf);
             RealtimeData.Main.level = 0;
+
+            // A locked area whose first plot has no data gets no outline, and the rest of the
+            // mask is still built.
+            Area[] items = XmlMgr.Inst.area.items;
+            var rows = new List<Area> { new Area { id = 99, area_id = new[] { 99999 }, show_lv = 5 } };
+            rows.AddRange(items);
+            XmlMgr.Inst.area.items = rows.ToArray();
+            try
+            {
+                RealtimeData.areaRender.SetTexture();
+                EngineLoop.RunFrame();
+                Assert.True(outline.gameObject.activeSelf);
+            }
+            finally
+            {
+                XmlMgr.Inst.area.items = items;
+            }
         }
     }
 }
