@@ -53,7 +53,7 @@ namespace HotFix {
 		}
 
 		void OnAssetbundleCreateRrequestCompleted (UnityEngine.AsyncOperation operation) {
-			if(operation.isDone) {
+			if(operation.isDone && assetbundleCreateRrequest.assetBundle != null) {
 				Assetbundles.Add (dependencie, assetbundleCreateRrequest.assetBundle);
 				// Invoked without a null check, so it must be assigned before any dependency
 				// finishes.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using Core.Lua;
@@ -154,7 +155,17 @@ namespace Hospital.Tests
             string bundle = BaseJob.GetPath("common/atlas/hotfixtests");
             Directory.CreateDirectory(bundle);
             File.WriteAllText(Path.Combine(bundle, "hotfixtests.asset"), "{ \"$type\": \"Texture2D\", \"width\": 4, \"height\": 4 }");
+            // A second atlas, and a bundle that both atlases depend on and that no one has loaded.
+            string second = BaseJob.GetPath("common/atlas/hotfixtests2"), shared = BaseJob.GetPath("common/atlas/hotfixtestsshared");
+            Directory.CreateDirectory(second);
+            File.WriteAllText(Path.Combine(second, "hotfixtests2.asset"), "{ \"$type\": \"Texture2D\", \"width\": 2, \"height\": 2 }");
+            Directory.CreateDirectory(shared);
+            File.WriteAllText(Path.Combine(shared, "shared.txt"), "shared");
             LoadMgr.Manifest = new AssetBundleManifest();
+            // The shared loader handle keeps the manifest it was made with, so it is made anew.
+            FieldInfo handle = typeof(LoadMgr).GetField("m_AssetbundleLoader", BindingFlags.NonPublic | BindingFlags.Static);
+            handle.SetValue(null, null);
+            JsonUtility.FromJsonOverwrite("{ \"bundles\": [ { \"name\": \"common/atlas/hotfixtests\", \"dependencies\": [\"common/atlas/hotfixtestsshared\"] }, { \"name\": \"common/atlas/hotfixtests2\", \"dependencies\": [\"common/atlas/hotfixtestsshared\"] } ] }", LoadMgr.Manifest);
             Action<string, AssetBundle> loaded = (name, ab) => { };
             LoadMgr.AddAssetbundleLoadedCallback(loaded);
             bool complete = false;
@@ -163,7 +174,7 @@ namespace Hospital.Tests
             try
             {
                 // The same atlas twice, as the preload list names some: both join one job.
-                AtlasMgr.Init(new[] { "common/atlas/hotfixtests", "common/atlas/hotfixtests" });
+                AtlasMgr.Init(new[] { "common/atlas/hotfixtests", "common/atlas/hotfixtests", "common/atlas/hotfixtests2" });
                 Assert.Null(AtlasMgr.GetAtlas("hotfixtests"));
 
                 for (int i = 0; i < 10 && !complete; i++)
@@ -173,6 +184,10 @@ namespace Hospital.Tests
 
                 Assert.True(complete);
                 Assert.Equal(4, AtlasMgr.GetAtlas("hotfixtests").main.width);
+                Assert.Equal(2, AtlasMgr.GetAtlas("hotfixtests2").main.width);
+                // The second job's load of the shared bundle fails, as it is loaded already; the
+                // cache keeps the first.
+                Assert.NotNull(LoadMgr.Assetbundles.Get("common/atlas/hotfixtestsshared"));
             }
             finally
             {
@@ -181,6 +196,9 @@ namespace Hospital.Tests
                 AtlasMgr.Clear();
                 LoadMgr.Clean();
                 Directory.Delete(bundle, true);
+                Directory.Delete(second, true);
+                Directory.Delete(shared, true);
+                handle.SetValue(null, null);
                 EngineLoop.Reset();
             }
         }
