@@ -13,7 +13,7 @@ public class Tool
 
     public static int GetSystemTimeStamp()
     {
-        return RealtimeData.LastServerTimeStamp + (System.DateTime.Now.Second - RealtimeData.CurSystemTimeStamp);
+        return RealtimeData.LastServerTimeStamp + (Core.OS.GetTimeSpan() - RealtimeData.CurSystemTimeStamp);
     }
 
     public static void PlayVideo(UnityEngine.Video.VideoPlayer vp, string url)

@@ -135,6 +135,8 @@ namespace Hospital.Tests
             Boot();
 
             Assert.True(RunUntil(() => mReceived.Contains(20007)));
+            // The reply's server time is the clock now, counted on by the system time.
+            Assert.InRange(Tool.GetSystemTimeStamp() - RealtimeData.LastServerTimeStamp, 0, 2);
         }
 
         // GameMgr.Logout(timeout) queues NetOpertionTimeOutCallback; drained, it boots again through
