@@ -15,7 +15,7 @@ namespace Game.Operation
     {
   
         /// <summary>
-        /// Indices of cells already painted or excluded; never cleared here, since Clear is empty.
+        /// Indices of cells already painted; ExcludeTiles takes them out again, and Clear, being empty, never does.
         /// </summary>
         private List<int> cache = new List<int>();
         private OperationState state;
@@ -48,8 +48,8 @@ namespace Game.Operation
             {
                 if (arr[i] == null)
                     continue;
-                cache.Add(arr[i].index);
-                arr[i].gIndex = (byte)(arr[i].gIndex + (1 << i));
+                cache.Remove(arr[i].index);
+                arr[i].gIndex = (byte)(arr[i].gIndex & ~(1 << i));
                 Tool.ChangeCellPlot(arr[i].r, arr[i].c, curProp);
                 Tool.ChangeCellColor(arr[i].r, arr[i].c, 1);
                 UnityEngine.Debug.Log("ExcludeTiles r:" + arr[i].r + " ; c:" + arr[i].c + " ; " + arr[i].gIndex);
