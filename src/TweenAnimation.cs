@@ -196,15 +196,15 @@ public class TweenAnimation : MonoBehaviour
                 {
                     float tempX = Mathf.Lerp(postionAnim.from.x, postionAnim.to.x, curdua / postionAnim.dua);
                     float tempValue = tempX - postionAnim.from.x;
-                    // The curve is applied relative to the start x, so y starts at zero rather
-                    // than at from.y.
-                    tempPos = new Vector3(tempX, postionAnim.qValue * tempValue * tempValue);
+                    // The curve is applied relative to the start x and added to from.y; z follows
+                    // its lerp.
+                    tempPos = new Vector3(tempX, postionAnim.from.y + postionAnim.qValue * tempValue * tempValue, Mathf.Lerp(postionAnim.from.z, postionAnim.to.z, curdua / postionAnim.dua));
                 }
                 else if (postionAnim.quadratic == 2)
                 {
                     float tempY = Mathf.Lerp(postionAnim.from.y, postionAnim.to.y, curdua / postionAnim.dua) - postionAnim.from.y;
-                    // Only x is driven by the curve here; y follows its lerp and z is zero.
-                    tempPos = new Vector3(postionAnim.qValue * tempY * tempY, tempY + postionAnim.from.y);
+                    // Only x is driven by the curve here, added to from.x; y and z follow their lerps.
+                    tempPos = new Vector3(postionAnim.from.x + postionAnim.qValue * tempY * tempY, tempY + postionAnim.from.y, Mathf.Lerp(postionAnim.from.z, postionAnim.to.z, curdua / postionAnim.dua));
                 }
                 else
                 {
