@@ -8,8 +8,8 @@ using Game;
 namespace Game.Operation
 {
     /// <summary>
-    /// Edit operation for painting ground: a cell is painted at most once per operation instance,
-    /// tracked by its index in cache.
+    /// Edit operation for painting ground: a cell is painted at most once per operation instance
+    /// until ExcludeTiles takes it out, tracked by its index in cache.
     /// </summary>
     public class OperationGround : IEditOperation
     {
